@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+
+namespace DralaRa
+{
+    /// <summary>
+    /// Printer block description for an automatic time field.
+    /// </summary>
+    class Header_AutoTime
+    {
+        public byte[] Format;
+        public UInt32 Offset_Font;
+        public List<byte> FontData;
+
+        public int Start_X;
+
+       
+        //------------------------------------------------------
+        public Header_AutoTime(byte[] frm , List<byte> fnt, int sx)
+        {
+            Format = new byte[3];
+            // The array passed in replaces the one just created, so its length comes from the
+            // caller.
+            Format = frm;
+
+            FontData = fnt;
+            Start_X = sx;
+                      
+            Offset_Font = 0;
+        }
+    }
+}
