@@ -37,9 +37,10 @@ namespace DralaRa
             pic = new PictureBox();
             pic.BackColor = Color.White;
             pic.Paint += new PaintEventHandler(pic_Paint);
-            // Width grows by the slant so the shifted edge still fits. For example, a 100x40 image
-            // with slant 10 gives a 110x40 surface, whose bottom-left corner is drawn at x=10.
-            pic.Size = new System.Drawing.Size(image.Width + slant, image.Height);
+            // Width grows by the slant either way so the shifted edge still fits. For example, a
+            // 100x40 image with slant 10 gives a 110x40 surface, whose bottom-left corner is drawn
+            // at x=10.
+            pic.Size = new System.Drawing.Size(image.Width + System.Math.Abs(slant), image.Height);
 
             // slant > 0: image is slanted to the right
             //          < 0: slanted to the left

@@ -12,8 +12,6 @@ namespace DralaRa
 {
     public partial class frmMain : Form
     {
-        ToolStripMenuItem olStripMenuItem;
-
         /// <summary>
         /// Layout and numeric-control init stay suspended until every property is set.
         /// </summary>
