@@ -218,6 +218,9 @@ namespace DralaRa
             {
                 btmp = new Bitmap(pb.Width, pb.Height);
                 pb.DrawToBitmap(btmp, new Rectangle(0, 0, pb.Width, pb.Height));
+                // Mono leaves child controls out of DrawToBitmap, so the character boxes are drawn
+                // on their own; on Windows this draws them again in the same place.
+                foreach (Control c in pb.Controls) c.DrawToBitmap(btmp, c.Bounds);
             }
             else
             {
@@ -225,6 +228,9 @@ namespace DralaRa
                 // width is passed to DrawToBitmap.
                 btmp = new Bitmap(pb.Width + Math.Abs(clsGlobalVar.SlantAngle), pb.Height);
                 pb.DrawToBitmap(btmp, new Rectangle(0, 0, btmp.Width, btmp.Height));
+                // Mono leaves child controls out of DrawToBitmap, so the character boxes are drawn
+                // on their own; on Windows this draws them again in the same place.
+                foreach (Control c in pb.Controls) c.DrawToBitmap(btmp, c.Bounds);
 
                 clsSkewImage newSkewImage = new clsSkewImage(btmp, clsGlobalVar.SlantAngle);
 
