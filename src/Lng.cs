@@ -194,6 +194,9 @@ namespace DralaRa
             // Records whether a trailing colon was removed, so it can be restored on the
             // translated text.
             bool b_point = false;
+            // Under Mono an item whose text was never set has a null text (Windows gives "").
+            if (input_str == null)
+                return input_str;
             int len = input_str.Length;
             int focus_src = 0, focus_dest = 0;
 

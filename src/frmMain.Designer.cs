@@ -550,6 +550,120 @@ namespace DralaRa
 			}
 		}
 
+		private void ToolStripMenuItem_Delete_Click(object sender, EventArgs e)
+		{
+			btnXDelete_Click(sender, e);
+		}
+		private void ToolStripMenuItem_Copy_Click(object sender, EventArgs e)
+		{
+			btnXCopyItem_Click(sender, e);
+		}
+		private void ToolStripMenuItem_Paste_Click(object sender, EventArgs e)
+		{
+			btnXPasteItem_Click(sender, e);
+		}
+
+		private void btn_Arrow_Up_Click(object sender, EventArgs e)
+		{
+			frmMain_KeyDown(sender, new KeyEventArgs(Keys.Control | Keys.Up));
+		}
+		private void btn_Arrow_Down_Click(object sender, EventArgs e)
+		{
+			frmMain_KeyDown(sender, new KeyEventArgs(Keys.Control | Keys.Down));
+		}
+		private void btn_Arrow_Left_Click(object sender, EventArgs e)
+		{
+			frmMain_KeyDown(sender, new KeyEventArgs(Keys.Control | Keys.Left));
+		}
+		private void btn_Arrow_Right_Click(object sender, EventArgs e)
+		{
+			frmMain_KeyDown(sender, new KeyEventArgs(Keys.Control | Keys.Right));
+		}
+
+		private void chkboxShowgrid_CheckedChanged(object sender, EventArgs e)
+		{
+			ShowGrid = chkboxShowgrid.Checked;
+			Settings.Default.ShowGrid = ShowGrid;
+			Settings.Default.Save();
+			RefreshDesigne();
+		}
+		private void chkBoxShaftEncoder_CheckedChanged(object sender, EventArgs e)
+		{
+			ChangeProperties_ckeck(sender, e);
+		}
+		private void chkBoxConversePrint_CheckedChanged(object sender, EventArgs e)
+		{
+			ChangeProperties_ckeck(sender, e);
+		}
+
+		private void btnChangeFont_Click(object sender, EventArgs e)
+		{
+			Fontdlg.Font = clsGlobalVar.TmpFont;
+			if(Fontdlg.ShowDialog() != DialogResult.OK) return;
+			clsGlobalVar.TmpFont = Fontdlg.Font;
+			ShowFontInfo();
+		}
+		private void ShowFontInfo()
+		{
+			Font f = clsGlobalVar.TmpFont;
+			lblFontInfo.Text = f.Name + " " + f.Size.ToString() + " " + f.Style.ToString();
+		}
+
+		private void btnXAdminSettings_Click(object sender, EventArgs e)
+		{
+			clsGlobalVar.Enter_password = null;
+			frmPassword obj = new frmPassword();
+			obj.ShowDialog();
+			if(clsGlobalVar.Enter_password != "2038")
+			{
+				MessageBox.Show(Lng.SearchText("رمز ورود اشتباه است"));
+				return;
+			}
+			panel_810_adminprop.Visible = true;
+		}
+		private void btnXSendLCDData_Click(object sender, EventArgs e)
+		{
+		}
+
+		// A scale along a ruler: a tick each step pixels from zero, a longer one with its value
+		// (ticks times unit) each labelEvery ticks.
+		private void PaintRuler(Graphics g, Control ruler, bool vertical, int zero, double step, int labelEvery, double unit)
+		{
+			int length = vertical ? ruler.Height : ruler.Width;
+			int across = vertical ? ruler.Width : ruler.Height;
+			using(Font f = new Font("Arial", 7))
+			{
+				for(int i=0; zero + i*step < length; i++)
+				{
+					float p = (float)(zero + i*step);
+					int t = (i % labelEvery == 0) ? across/2 : across/4;
+					if(vertical) g.DrawLine(Pens.Black, across - t, p, across, p);
+					else g.DrawLine(Pens.Black, p, 0, p, t);
+					if(i % labelEvery != 0) continue;
+					if(vertical) g.DrawString((i*unit).ToString(), f, Brushes.Black, 0, p);
+					else g.DrawString((i*unit).ToString(), f, Brushes.Black, p + 1, t - 4);
+				}
+			}
+		}
+		// The side rulers start at the design frame's first row: 128 rows are 18 mm on SA710/SA720,
+		// 150 rows half an inch on the others; the bottom one counts 0.14 mm a column.
+		private int RulerTop(Control ruler)
+		{
+			return panelDesigne.Top + picDesigneFrame.Top + 1 - ruler.Top;
+		}
+		private void pic_Ruler_cm_Paint(object sender, PaintEventArgs e)
+		{
+			PaintRuler(e.Graphics, pic_Ruler_cm, true, RulerTop(pic_Ruler_cm), 128.0 / 18, 5, 0.1);
+		}
+		private void pic_Ruler_inch_Paint(object sender, PaintEventArgs e)
+		{
+			PaintRuler(e.Graphics, pic_Ruler_inch, true, RulerTop(pic_Ruler_inch), 15, 2, 0.05);
+		}
+		private void pic_Ruler_Bottom_Paint(object sender, PaintEventArgs e)
+		{
+			PaintRuler(e.Graphics, pic_Ruler_Bottom, false, picDesigneFrame.Left + 1 - pic_Ruler_Bottom.Left, 1 / 0.14, 10, 1);
+		}
+
 		#region Send to All Messages
 		private void ToolStripMenuItem_sendall_Click(object sender, EventArgs e)
 		{
