@@ -64,8 +64,8 @@ namespace DralaRa
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // Once the opened message has been deleted, Cancel commits the current selection as OK
-            // does. Otherwise it reports no change.
-            if (first_del == true)
+            // does, when there is one. Otherwise it reports no change.
+            if (first_del == true && cmbBoxListOfAllMessages.SelectedIndex != -1)
             {
                 clsGlobalVar.MessageNumber = clsGlobalVar.AllMessageNames[(byte)cmbBoxListOfAllMessages.SelectedIndex];
                 clsGlobalVar.OpenSaveChanged = true;//agar payam poak shode be obtdaa rafte bashad

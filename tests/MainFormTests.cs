@@ -1,0 +1,252 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+using static DralaRa.Tests.UiDriver;
+
+namespace DralaRa.Tests
+{
+    public class MainFormTests : IDisposable
+    {
+        frmMain main;
+
+        public MainFormTests()
+        {
+            if (Directory.Exists("Messages")) Directory.Delete("Messages", true);
+        }
+
+        public void Dispose()
+        {
+            if (main != null)
+            {
+                Get<Timer>(main, "timer_Save").Stop();
+                main.Hide();
+            }
+        }
+
+        Bitmap Canvas()
+        {
+            PictureBox frame = Get<PictureBox>(main, "picDesigneFrame");
+            Bitmap b = new Bitmap(frame.Width > 2000 ? 2000 : frame.Width, frame.Height);
+            frame.DrawToBitmap(b, new Rectangle(0, 0, b.Width, b.Height));
+            return b;
+        }
+
+        static int InkIn(Bitmap b, Rectangle r)
+        {
+            int n = 0;
+            for (int x = Math.Max(0, r.Left); x < Math.Min(b.Width, r.Right); x++)
+                for (int y = Math.Max(0, r.Top); y < Math.Min(b.Height, r.Bottom); y++)
+                    if (b.GetPixel(x, y).R < 60 && b.GetPixel(x, y).G < 60) n++;
+            return n;
+        }
+
+        static string PictureFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "dralara_logo.png");
+            Bitmap b = new Bitmap(40, 30);
+            using (Graphics g = Graphics.FromImage(b))
+            {
+                g.Clear(Color.White);
+                g.FillEllipse(Brushes.Black, 2, 2, 36, 26);
+            }
+            b.Save(file);
+            return file;
+        }
+
+        [Fact]
+        public void Each_add_button_puts_its_object_on_the_canvas()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA860);
+            string[] buttons = { "btnXAddText_Click", "btnXAddAutoTime_Click", "btnXAddAutoDate_Click", "btnXAddCounter_Click",
+                "btnXAddBarcode_Click", "btnXAddDotText_Click", "btnXAddPicture_Click", "btnXAddWorkShift_Click", "btnXAddVarDigit_Click" };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                if (buttons[i] == "btnXAddPicture_Click")
+                    Answer(f => { Call(f, "LoadPicture", PictureFile()); Click(f, "btnOk_Click"); });
+                Click(main, buttons[i]);
+                Assert.Equal(i + 1, clsGlobalVar.SAObjects.Count);
+                clsSAObject o = clsGlobalVar.SAObjects[i];
+                Assert.Equal((SA_ObjType)(i + 1), o.type);
+                Assert.Same(o, clsGlobalVar.CurrentObject);
+                Assert.True(InkIn(Canvas(), o.rectangle) > 20, o.type.ToString());
+                // Moved aside so the next one shows on blank canvas.
+                o.StartPoint = new Point(250 * i + 10, 10);
+                o.rectangle = new Rectangle(o.StartPoint, o.BMap.Size);
+            }
+            Assert.Equal(9, Get<ComboBox>(main, "cmbBoxAllItems").Items.Count);
+            Assert.True(Get<int>(main, "inkDisipation") > 0);
+        }
+
+        [Fact]
+        public void Object_is_selected_moved_rotated_copied_pasted_and_deleted()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA805);
+            Click(main, "btnXAddText_Click");
+            clsSAObject o = clsGlobalVar.SAObjects[0];
+            Click(main, "btnXEditCancel_Click");
+            Assert.False(o.ShowBox);
+
+            Point at = new Point(o.rectangle.Left + 5, o.rectangle.Top + 5);
+            Call(main, "picDesigneFrame_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0));
+            Assert.Same(o, clsGlobalVar.CurrentObject);
+            Assert.True(o.ShowBox);
+            Call(main, "picDesigneFrame_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, at.X + 30, at.Y + 4, 0));
+            Call(main, "picDesigneFrame_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 0, at.X + 30, at.Y + 4, 0));
+            Point moved = o.StartPoint;
+            Click(main, "btn_Arrow_Right_Click");
+            Click(main, "btn_Arrow_Up_Click");
+            Assert.Equal(new Point(moved.X + 1, moved.Y - 1), o.StartPoint);
+
+            Size flat = o.BMap.Size;
+            Call(main, "RetateMenuItems_Click", Get<ToolStripMenuItem>(main, "toolStripMenuItem2"), EventArgs.Empty);
+            Click(main, "btnXEditOk_Click");
+            Assert.Equal(RotateFlipType.Rotate90FlipNone, o.Rotate);
+            Assert.True(o.BMap.Height > flat.Height && o.BMap.Width < flat.Width);
+
+            Click(main, "ToolStripMenuItem_Copy_Click");
+            Click(main, "ToolStripMenuItem_Paste_Click");
+            Assert.Equal(2, clsGlobalVar.SAObjects.Count);
+            Assert.NotSame(o, clsGlobalVar.SAObjects[1]);
+            Assert.Equal(o.Rotate, clsGlobalVar.SAObjects[1].Rotate);
+
+            Answer(Box(DialogResult.OK));
+            Click(main, "ToolStripMenuItem_Delete_Click");
+            Assert.Single(clsGlobalVar.SAObjects);
+            Assert.DoesNotContain(o, clsGlobalVar.SAObjects);
+        }
+
+        [Fact]
+        public void Picture_is_edited_in_frmEditPicture()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA805);
+            Answer(f => { Call(f, "LoadPicture", PictureFile()); Click(f, "btnOk_Click"); });
+            Click(main, "btnXAddPicture_Click");
+            clsSAObject pic = clsGlobalVar.CurrentObject;
+            int before = ObjectModelTests.Ink(pic.BMap);
+
+            // Flip the picture, then paint one more dot near its corner and keep the changes.
+            Answer(f =>
+            {
+                Click(f, "btnFlipY_Click");
+                Call(f, "picZoomBox_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+                Answer(Box(DialogResult.OK));
+                Click(f, "btnOk_Click");
+            });
+            Click(main, "btnEditEdit_Click");
+            Assert.Equal(before + 1, ObjectModelTests.Ink(pic.BMap));
+            Assert.Equal(new Size(40, 30), pic.Original_Bitmap.Size);
+            Assert.True(clsGlobalVar.FileChanged);
+        }
+
+        [Fact]
+        public void Message_is_saved_opened_and_deleted()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA720);
+            Click(main, "btnXAddText_Click");
+            Click(main, "btnXAddDotText_Click");
+            Get<NumericUpDown>(main, "intInputPrintDelay").Value = 321;
+
+            Answer(Box(DialogResult.Yes), f =>
+            {
+                Get<NumericUpDown>(f, "intInputMessageNumber").Value = 5;
+                Click(f, "btnOk_Click");
+            });
+            Click(main, "btnXSaveMessage_Click");
+            Assert.True(File.Exists("Messages/SA720_05.prj"));
+            Assert.False(clsGlobalVar.FileChanged);
+
+            Answer(Box(DialogResult.OK));
+            Click(main, "btnXNewMessage_Click");
+            Assert.Empty(clsGlobalVar.SAObjects);
+            Assert.Equal(300, (int)Get<NumericUpDown>(main, "intInputPrintDelay").Value);
+
+            Answer(f =>
+            {
+                Get<ComboBox>(f, "cmbBoxListOfAllMessages").SelectedIndex = 0;
+                Click(f, "btnOk_Click");
+            });
+            Click(main, "btnXOpenMessage_Click");
+            Assert.Equal(5, clsGlobalVar.MessageNumber);
+            Assert.Equal(2, clsGlobalVar.SAObjects.Count);
+            Assert.Equal(SA_ObjType.SA_OBJ_DotText, clsGlobalVar.SAObjects[1].type);
+            Assert.Equal(321, (int)Get<NumericUpDown>(main, "intInputPrintDelay").Value);
+            Assert.Contains("5", main.Text);
+
+            Answer(f =>
+            {
+                Answer(Box(DialogResult.OK));
+                Click(f, "btnDelete_Click");
+                Assert.Empty(clsGlobalVar.AllMessageNames);
+                Click(f, "btnCancel_Click");
+            });
+            Click(main, "btnXOpenMessage_Click");
+            Assert.False(File.Exists("Messages/SA720_05.prj"));
+            Assert.False(File.Exists("Messages/SA720_05.bin"));
+        }
+
+        [Fact]
+        public void Language_change_puts_the_captions_into_English()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA805, SA_Language.SA_PERSIAN);
+            Assert.Equal("ارسال به چاپگر", Get<ToolStripButton>(main, "btnXSendToPrinter").Text);
+            Call(main, "ChangeProgramLanguage", SA_Language.SA_ENGLISH);
+            Assert.Equal("Send To Printer", Get<ToolStripButton>(main, "btnXSendToPrinter").Text);
+            Assert.Equal("Edit Message", Get<TabPage>(main, "tabPage_EditMessage").Text);
+            Assert.Equal(1, Get<ComboBox>(main, "cmbBoxLanguages").SelectedIndex);
+
+            Get<CheckBox>(main, "chkboxShowgrid").Checked = false;
+            Assert.False(Properties.Settings.Default.ShowGrid);
+            Assert.False(Get<bool>(main, "ShowGrid"));
+        }
+
+        [Fact]
+        public void SendToMemory_writes_the_models_files_onto_the_card()
+        {
+            string card = Path.Combine(Path.GetTempPath(), "dralara_card");
+            if (Directory.Exists(card)) Directory.Delete(card, true);
+            Directory.CreateDirectory(Path.Combine(card, "E:"));
+            string drv = Path.Combine(card, "E");
+
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA860);
+            Click(main, "btnXAddCounter_Click");
+            Answer(Box(DialogResult.Yes), f =>
+            {
+                Get<NumericUpDown>(f, "intInputMessageNumber").Value = 3;
+                Click(f, "btnOk_Click");
+            });
+            Click(main, "btnXSaveMessage_Click");
+
+            Assert.True((bool)Call(main, "SendToMemory", drv, true));
+            string[] names = Array.ConvertAll(Directory.GetFiles(Path.Combine(card, "E:")), Path.GetFileName);
+            Array.Sort(names);
+            Assert.Equal(new[] { "SA800_03.fbin", "SA800_03.pic", "SA800_03.prj", "SA800_03.zbin" }, names);
+            // The bin holds the header ("SA8") and the map of the message behind it.
+            byte[] bin = File.ReadAllBytes(Path.Combine(card, "E:", "SA800_03.zbin"));
+            Assert.Equal((byte)'S', bin[0]);
+            Assert.Equal((byte)'8', bin[2]);
+            Assert.True(clsGlobalVar.SAObjects[0].visible);
+
+            Assert.True((bool)Call(main, "SendDataToMicroSD_Detail", drv, true, "123451234512345"));
+            Assert.Equal("123451234512345", File.ReadAllText(Path.Combine(card, "E:", "ink.txt")));
+        }
+
+        [Fact]
+        public void Admin_panel_shows_only_after_the_password()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA805);
+            Panel admin = Get<Panel>(main, "panel_810_adminprop");
+
+            Answer(f => { Get<TextBox>(f, "txtPassword").Text = "1234"; Click(f, "btnOk_Click"); }, Box(DialogResult.OK));
+            Click(main, "btnXAdminSettings_Click");
+            Get<TabControl>(main, "tabControl_Main").SelectedTab = Get<TabPage>(main, "tabPage_PrintProperties");
+            Assert.False(admin.Visible);
+
+            Answer(f => { Get<TextBox>(f, "txtPassword").Text = "2038"; Click(f, "btnOk_Click"); });
+            Click(main, "btnXAdminSettings_Click");
+            Get<TabControl>(main, "tabControl_Main").SelectedTab = Get<TabPage>(main, "tabPage_PrintProperties");
+            Assert.True(admin.Visible);
+        }
+    }
+}
