@@ -548,6 +548,9 @@ namespace DralaRa
             // transfer this byte is the second header's first byte, the message number capped at
             // 99, so only a header starting with 155 reaches the serial-number branch.
             byte cmd = SendHdrData[0];
+            // Mono never raises DataReceived, so a reply still waiting is read here.
+            if (ComPort.IsOpen && ComPort.BytesToRead > 0)
+                ComPort_DataReceived(ComPort, null);
             Console.Write("cmd = " + cmd.ToString() + "  -  RecStr = " + RecStr);
             // This closes the port and stops both timers before the reply is acted on. The next
             // SendOneFile passes through CheckPort again.

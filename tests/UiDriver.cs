@@ -70,14 +70,29 @@ namespace DralaRa.Tests
             t.Start();
         }
 
+        /// <summary>The texts of the message boxes answered, in order.</summary>
+        public static List<string> Shown = new List<string>();
+
         public static Action<Form> Box(DialogResult r)
         {
-            return f => f.DialogResult = r;
+            return f =>
+            {
+                FieldInfo text = f.GetType().GetField("msgbox_text", Any);
+                Shown.Add(text == null ? f.Text : (string)text.GetValue(f));
+                f.DialogResult = r;
+            };
         }
 
-        public static Action<Form> Dialog(Action<Form> act)
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool WaitFor(Func<bool> done, int ms)
         {
-            return act;
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return done();
         }
     }
 }
