@@ -190,6 +190,7 @@ namespace DralaRa
 		private void btnXSendCancel_Click(object sender, EventArgs e)
 		{
 			ClearSendData();
+			clsGlobalVar.Send_pic_prj_bin = 0;
 		}
 
 		private void btnPortSearch_Click(object sender, EventArgs e)

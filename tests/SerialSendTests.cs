@@ -171,6 +171,7 @@ namespace DralaRa.Tests
             Assert.False(WaitFor(() => Shown.Count > 0, 3000));
             Assert.False(Get<System.IO.Ports.SerialPort>(main, "ComPort").IsOpen);
             Assert.False(Get<Timer>(main, "timer_send").Enabled);
+            Assert.Equal(0, clsGlobalVar.Send_pic_prj_bin);
         }
     }
 }

@@ -28,8 +28,14 @@ namespace DralaRa.Tests
             return (T)target.GetType().GetField(field, Any).GetValue(target);
         }
 
+        // Answers still waiting; a new test drops those a failed one left.
+        static List<Timer> pending = new List<Timer>();
+
         public static frmMain NewMain(INTERFACE_TYPE_SELECT model, SA_Language language = SA_Language.SA_ENGLISH)
         {
+            foreach (Timer p in pending)
+                p.Dispose();
+            pending.Clear();
             Properties.Settings.Default.FirstStart = false;
             Properties.Settings.Default.InterfaceType = (int)model;
             Properties.Settings.Default.Language = (int)language;
@@ -65,8 +71,9 @@ namespace DralaRa.Tests
                     break;
                 }
                 if (todo.Count > 0) t.Start();
-                else t.Dispose();
+                else { pending.Remove(t); t.Dispose(); }
             };
+            pending.Add(t);
             t.Start();
         }
 
