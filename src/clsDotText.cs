@@ -228,8 +228,7 @@ namespace DralaRa
                 // width is passed to DrawToBitmap.
                 btmp = new Bitmap(pb.Width + Math.Abs(clsGlobalVar.SlantAngle), pb.Height);
                 pb.DrawToBitmap(btmp, new Rectangle(0, 0, btmp.Width, btmp.Height));
-                // Mono leaves child controls out of DrawToBitmap, so the character boxes are drawn
-                // on their own; on Windows this draws them again in the same place.
+                // The character boxes, as above.
                 foreach (Control c in pb.Controls) c.DrawToBitmap(btmp, c.Bounds);
 
                 clsSkewImage newSkewImage = new clsSkewImage(btmp, clsGlobalVar.SlantAngle);
