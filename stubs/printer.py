@@ -16,6 +16,7 @@ Mono opens the pseudo-terminal only with stubs/libptyioctl.so preloaded (see REA
 """
 import argparse
 import os
+import signal
 import sys
 import tty
 
@@ -119,6 +120,7 @@ def main():
         print(text, flush=True)
 
     log("printer on " + args.link)
+    signal.signal(signal.SIGTERM, lambda *a: sys.exit(0))
     try:
         serve(Line(master, log), args)
     except (OSError, KeyboardInterrupt):
