@@ -18,11 +18,7 @@ namespace DralaRa.Tests
 
         public void Dispose()
         {
-            if (main != null)
-            {
-                Get<Timer>(main, "timer_Save").Stop();
-                main.Hide();
-            }
+            CloseMain(main);
         }
 
         Bitmap Canvas()
@@ -148,12 +144,7 @@ namespace DralaRa.Tests
             Click(main, "btnXAddDotText_Click");
             Get<NumericUpDown>(main, "intInputPrintDelay").Value = 321;
 
-            Answer(Box(DialogResult.Yes), f =>
-            {
-                Get<NumericUpDown>(f, "intInputMessageNumber").Value = 5;
-                Click(f, "btnOk_Click");
-            });
-            Click(main, "btnXSaveMessage_Click");
+            SaveMessage(main, 5);
             Assert.True(File.Exists("Messages/SA720_05.prj"));
             Assert.False(clsGlobalVar.FileChanged);
 
@@ -211,12 +202,7 @@ namespace DralaRa.Tests
 
             main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA860);
             Click(main, "btnXAddCounter_Click");
-            Answer(Box(DialogResult.Yes), f =>
-            {
-                Get<NumericUpDown>(f, "intInputMessageNumber").Value = 3;
-                Click(f, "btnOk_Click");
-            });
-            Click(main, "btnXSaveMessage_Click");
+            SaveMessage(main, 3);
 
             Assert.True((bool)Call(main, "SendToMemory", drv, true));
             string[] names = Array.ConvertAll(Directory.GetFiles(Path.Combine(card, "E:")), Path.GetFileName);

@@ -29,11 +29,7 @@ namespace DralaRa.Tests
 
         public void Dispose()
         {
-            if (main != null)
-            {
-                Get<Timer>(main, "timer_Save").Stop();
-                main.Hide();
-            }
+            CloseMain(main);
             if (printer != null && !printer.HasExited)
                 printer.Kill();
             File.Delete(Port);
@@ -59,12 +55,7 @@ namespace DralaRa.Tests
 
         void SaveMessage(int number)
         {
-            Answer(Box(DialogResult.Yes), f =>
-            {
-                Get<NumericUpDown>(f, "intInputMessageNumber").Value = number;
-                Click(f, "btnOk_Click");
-            });
-            Click(main, "btnXSaveMessage_Click");
+            UiDriver.SaveMessage(main, number);
             Shown.Clear();
         }
 

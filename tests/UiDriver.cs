@@ -47,6 +47,24 @@ namespace DralaRa.Tests
             return f;
         }
 
+        /// <summary>Saves the message under the number, answering the save question and dialog.</summary>
+        public static void SaveMessage(frmMain main, int number)
+        {
+            Answer(Box(DialogResult.Yes), f =>
+            {
+                Get<NumericUpDown>(f, "intInputMessageNumber").Value = number;
+                Click(f, "btnOk_Click");
+            });
+            Click(main, "btnXSaveMessage_Click");
+        }
+
+        public static void CloseMain(frmMain main)
+        {
+            if (main == null) return;
+            Get<Timer>(main, "timer_Save").Stop();
+            main.Hide();
+        }
+
         /// <summary>
         /// Answers the next modal forms in order, one step each: a message box with its button's
         /// result, a dialog through the step's own calls.
