@@ -288,9 +288,18 @@ namespace DralaRa
             Drag = false;
         }
 
+        /// <summary>
+        /// Whether the point is on the object; a hit makes it the current object, and a miss
+        /// clears it if it was current, as frmMain's mouse handler expects.
+        /// </summary>
         public bool Check_InPosition(Point p)
         {
-            return visible && rectangle.Contains(p);
+            bool hit = visible && rectangle.Contains(p);
+            if (hit)
+                clsGlobalVar.CurrentObject = this;
+            else if (clsGlobalVar.CurrentObject == this)
+                clsGlobalVar.CurrentObject = null;
+            return hit;
         }
 
         void MoveTo(Point p)

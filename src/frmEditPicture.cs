@@ -261,13 +261,13 @@ namespace DralaRa
             if(rslt == DialogResult.Cancel) return;
             
             SaveChanges();
-            this.Hide();
+            this.Close();
 
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
         }
 
         private void ReDrawBmp()

@@ -30,7 +30,8 @@ namespace DralaRa
 
         void LoadPicture(string file)
         {
-            picked = new Bitmap(file);
+            // An ordinary 32-bit copy: a 1-bit or other indexed file can't take SetPixel in frmEditPicture.
+            picked = new Bitmap(new Bitmap(file));
             picLogo.Image = picked;
         }
 

@@ -690,6 +690,7 @@ namespace DralaRa
             DeselectAllObjects();
             frmLogo frm = new frmLogo();
             frm.ShowDialog();
+            frm.Dispose();
 
             // An object is added only when the logo dialog left a bitmap in clsGlobalVar.Bmp;
             // otherwise the screen is only refreshed.

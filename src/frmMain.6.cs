@@ -730,6 +730,7 @@ namespace DralaRa
             clsGlobalVar.OpenSaveChanged = false;
             frmLoadMessage Frm = new frmLoadMessage(clsGlobalVar.MessageNumber);
             Frm.ShowDialog();
+            Frm.Dispose();
             if (clsGlobalVar.OpenSaveChanged == false) return;
             OpenOneMessage(clsGlobalVar.MessageNumber);
         }

@@ -23,6 +23,7 @@ namespace DralaRa
 			clsGlobalVar.text3 = null;
 			frmSendViaSerial obj = new frmSendViaSerial();
 			obj.ShowDialog();
+			obj.Dispose();
 			if(clsGlobalVar.text1 == null || clsGlobalVar.text2 == null || clsGlobalVar.text3 == null) return;
 			
 			frmSendWay obj2 = new frmSendWay();
@@ -87,6 +88,7 @@ namespace DralaRa
 					clsGlobalVar.TEMP = null;
 					frmSYS_ID obj = new frmSYS_ID();
 					obj.ShowDialog();
+					obj.Dispose();
 					if(clsGlobalVar.TEMP != null)
 					{
 						string temp = clsGlobalVar.TEMP;
@@ -244,6 +246,7 @@ namespace DralaRa
 				HideAllEditItems();
 				frmEditPicture obj = new frmEditPicture();
 				obj.ShowDialog();
+				obj.Dispose();
 				clsGlobalVar.Bmp = clsGlobalVar.CurrentObject.BMap;
 				clsGlobalVar.CurrentObject.CreatePic();
 				RefreshDesigne();

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static DralaRa.Tests.UiDriver;
@@ -38,16 +39,27 @@ namespace DralaRa.Tests
             return n;
         }
 
+        /// <summary>
+        /// A black-and-white logo as such files come: a 1-bit BMP (white palette entry 1), an
+        /// ellipse of ink on 40x30, rows bottom-up and padded to 8 bytes.
+        /// </summary>
         static string PictureFile()
         {
-            string file = Path.Combine(Path.GetTempPath(), "dralara_logo.png");
-            Bitmap b = new Bitmap(40, 30);
-            using (Graphics g = Graphics.FromImage(b))
-            {
-                g.Clear(Color.White);
-                g.FillEllipse(Brushes.Black, 2, 2, 36, 26);
-            }
-            b.Save(file);
+            string file = Path.Combine(Path.GetTempPath(), "dralara_logo.bmp");
+            byte[] bmp = new byte[62 + 30 * 8];
+            BinaryWriter w = new BinaryWriter(new MemoryStream(bmp));
+            w.Write((short)0x4D42); w.Write(bmp.Length); w.Write(0); w.Write(62);
+            w.Write(40); w.Write(40); w.Write(30); w.Write((short)1); w.Write((short)1);
+            w.Write(0); w.Write(30 * 8); w.Write(0); w.Write(0); w.Write(2); w.Write(2);
+            w.Write(0); w.Write(0xFFFFFF);
+            for (int y = 0; y < 30; y++)
+                for (int x = 0; x < 40; x++)
+                {
+                    double dx = (x - 19.5) / 18, dy = (y - 14.5) / 13;
+                    if (dx * dx + dy * dy > 1)
+                        bmp[62 + (29 - y) * 8 + x / 8] |= (byte)(0x80 >> (x % 8));
+                }
+            File.WriteAllBytes(file, bmp);
             return file;
         }
 
@@ -114,6 +126,32 @@ namespace DralaRa.Tests
         }
 
         [Fact]
+        public void Right_click_menu_acts_on_the_object_under_the_point()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA805);
+            ContextMenuStrip menu = Get<ContextMenuStrip>(main, "contextMenuStrip_RightClick");
+            Click(main, "btnXAddBarcode_Click");
+            Click(main, "btnXAddCounter_Click");
+            clsSAObject barcode = clsGlobalVar.SAObjects[0], counter = clsGlobalVar.SAObjects[1];
+            counter.StartPoint = new Point(barcode.rectangle.Right + 20, barcode.StartPoint.Y);
+            counter.rectangle = new Rectangle(counter.StartPoint, counter.BMap.Size);
+            Action<MouseButtons, Point> press = (button, at) =>
+                Call(main, "picDesigneFrame_MouseDown", null, new MouseEventArgs(button, 1, at.X, at.Y, 0));
+
+            press(MouseButtons.Left, barcode.rectangle.Location + new Size(3, 3));
+            press(MouseButtons.Right, counter.rectangle.Location + new Size(3, 3));
+            Answer(Box(DialogResult.OK));
+            menu.Items[0].PerformClick();
+            menu.Close();
+            Assert.Equal(new[] { barcode }, clsGlobalVar.SAObjects);
+
+            press(MouseButtons.Right, new Point(counter.rectangle.Right + 50, 5));
+            menu.Close();
+            Assert.Null(clsGlobalVar.CurrentObject);
+            Assert.False(menu.Items[0].Enabled);
+        }
+
+        [Fact]
         public void Picture_is_edited_in_frmEditPicture()
         {
             main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA805);
@@ -122,11 +160,11 @@ namespace DralaRa.Tests
             clsSAObject pic = clsGlobalVar.CurrentObject;
             int before = ObjectModelTests.Ink(pic.BMap);
 
-            // Flip the picture, then paint one more dot near its corner and keep the changes.
+            // Paint one more dot near its corner, flip the picture and keep the changes.
             Answer(f =>
             {
-                Click(f, "btnFlipY_Click");
                 Call(f, "picZoomBox_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+                Click(f, "btnFlipY_Click");
                 Answer(Box(DialogResult.OK));
                 Click(f, "btnOk_Click");
             });
@@ -134,6 +172,46 @@ namespace DralaRa.Tests
             Assert.Equal(before + 1, ObjectModelTests.Ink(pic.BMap));
             Assert.Equal(new Size(40, 30), pic.Original_Bitmap.Size);
             Assert.True(clsGlobalVar.FileChanged);
+            Assert.True(main.Enabled);
+
+            // The main window answers again: the editor opens once more and Cancel gives it back.
+            bool opened = false;
+            Answer(f => { opened = true; Click(f, "btnCancel_Click"); });
+            Click(main, "btnEditEdit_Click");
+            Assert.True(opened);
+            Assert.True(main.Enabled);
+        }
+
+        [Fact]
+        public void A_dialogs_warning_survives_the_finalizers_of_the_dialog_and_its_message_box()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA720);
+            Form dialog = null, box = null;
+            Answer(f =>
+            {
+                // As by hand, the dialog is active, so Mono makes it the owner of the message box.
+                dialog = f;
+                f.Activate();
+                Answer(b => { box = b; Box(DialogResult.OK)(b); });
+                Click(f, "btnOk_Click");
+                Click(f, "btnCancel_Click");
+            });
+            Click(main, "btnSendSerialInk_Click");
+            Assert.Equal("Please enter the serial number", Shown[Shown.Count - 1]);
+
+            // Finalizers run in any order, and the test host ignores their exceptions; so they run
+            // here first in the order that failed by hand: the dialog's fonts, then the message box.
+            foreach (string box_name in new[] { "txtSerial1", "txtSerial2", "txtSerial3" })
+                Get<TextBox>(dialog, box_name).Font.Dispose();
+            typeof(System.ComponentModel.Component).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, null);
+            dialog = box = null;
+            for (int i = 0; i < 3; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+            Click(main, "btnXAddText_Click");
+            Assert.Single(clsGlobalVar.SAObjects);
         }
 
         [Fact]
