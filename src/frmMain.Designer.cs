@@ -719,7 +719,7 @@ namespace DralaRa
 				return;
 			}
 
-			clsGlobalVar.MsgNumSendAll = ((byte) clsGlobalVar.AllMessageNames[MsgCounterSendAll]);
+			clsGlobalVar.MsgNumSendAll = clsGlobalVar.AllMessageNames[MsgCounterSendAll];
 			obj_frmsend_all.UpdateText();
 			OpenOneMessage(clsGlobalVar.MsgNumSendAll);
 			if(SendToMemory(drv_name_sendAll, false) == false) return;

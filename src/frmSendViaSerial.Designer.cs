@@ -45,7 +45,7 @@ namespace DralaRa
             // txtSerial1
             // 
             this.txtSerial1.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtSerial1.Location = new System.Drawing.Point(210, 50);
+            this.txtSerial1.Location = new System.Drawing.Point(30, 50);
             this.txtSerial1.MaxLength = 5;
             this.txtSerial1.Name = "txtSerial1";
             this.txtSerial1.Size = new System.Drawing.Size(80, 25);
@@ -65,7 +65,7 @@ namespace DralaRa
             // txtSerial3
             // 
             this.txtSerial3.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtSerial3.Location = new System.Drawing.Point(30, 50);
+            this.txtSerial3.Location = new System.Drawing.Point(210, 50);
             this.txtSerial3.MaxLength = 5;
             this.txtSerial3.Name = "txtSerial3";
             this.txtSerial3.Size = new System.Drawing.Size(80, 25);

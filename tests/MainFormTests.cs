@@ -270,12 +270,19 @@ namespace DralaRa.Tests
             Assert.False(Get<bool>(main, "ShowGrid"));
         }
 
-        [Fact]
-        public void SendToMemory_writes_the_models_files_onto_the_card()
+        /// <summary>A new, empty folder named like the card's drive: the code writes to drv + ":\\".</summary>
+        static string Card()
         {
             string card = Path.Combine(Path.GetTempPath(), "dralara_card");
             if (Directory.Exists(card)) Directory.Delete(card, true);
             Directory.CreateDirectory(Path.Combine(card, "E:"));
+            return card;
+        }
+
+        [Fact]
+        public void SendToMemory_writes_the_models_files_onto_the_card()
+        {
+            string card = Card();
             string drv = Path.Combine(card, "E");
 
             main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA860);
@@ -294,6 +301,37 @@ namespace DralaRa.Tests
 
             Assert.True((bool)Call(main, "SendDataToMicroSD_Detail", drv, true, "123451234512345"));
             Assert.Equal("123451234512345", File.ReadAllText(Path.Combine(card, "E:", "ink.txt")));
+        }
+
+        [Fact]
+        public void Send_all_puts_every_saved_message_onto_the_card()
+        {
+            string card = Card();
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA860);
+            Click(main, "btnXAddCounter_Click");
+            SaveMessage(main, 7);
+            Answer(Box(DialogResult.Yes), f =>
+            {
+                Get<NumericUpDown>(f, "intInputMessageNumber").Value = 999;
+                Click(f, "btnOk_Click");
+            });
+            Click(main, "btnXSaveMessageAs_Click");
+
+            // The menu's handler up to where it has found the card, which Mono can't find by its
+            // drive letter.
+            clsGlobalVar.GetAllMessageNames();
+            Set(main, "drv_name_sendAll", Path.Combine(card, "E"));
+            clsGlobalVar.ExitFromSendAll = false;
+            Set(main, "MsgCounterSendAll", (byte)0);
+            Get<Timer>(main, "timer_SendAll").Enabled = true;
+            clsGlobalVar._send_all = true;
+            Set(main, "obj_frmsend_all", new frmSendAll());
+            Shown.Clear();
+            Answer(Box(DialogResult.OK));
+            Assert.True(WaitFor(() => Shown.Count == 1, 10000));
+            Assert.Equal("Sending to microSD is finished", Shown[0]);
+            Assert.True(File.Exists(Path.Combine(card, "E:", "SA800_07.zbin")));
+            Assert.True(File.Exists(Path.Combine(card, "E:", "SA800_999.prj")));
         }
 
         [Fact]

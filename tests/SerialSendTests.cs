@@ -118,9 +118,12 @@ namespace DralaRa.Tests
                 Shown.Clear();
                 Answer(f =>
                 {
-                    Get<TextBox>(f, "txtSerial1").Text = "11111";
-                    Get<TextBox>(f, "txtSerial2").Text = "22222";
-                    Get<TextBox>(f, "txtSerial3").Text = "33333";
+                    // Typed as a user does: the groups from left to right, the tab order the same.
+                    TextBox[] boxes = f.Controls.OfType<TextBox>().OrderBy(b => b.Left).ToArray();
+                    Assert.Equal(boxes, f.Controls.OfType<TextBox>().OrderBy(b => b.TabIndex));
+                    boxes[0].Text = "11111";
+                    boxes[1].Text = "22222";
+                    boxes[2].Text = "33333";
                     Click(f, "btnOk_Click");
                 }, f => Click(f, "btnOk_Click"), Box(DialogResult.OK));
                 Click(main, "btnSendSerialInk_Click");

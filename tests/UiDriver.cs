@@ -28,6 +28,11 @@ namespace DralaRa.Tests
             return (T)target.GetType().GetField(field, Any).GetValue(target);
         }
 
+        public static void Set(object target, string field, object value)
+        {
+            target.GetType().GetField(field, Any).SetValue(target, value);
+        }
+
         // Answers still waiting; a new test drops those a failed one left.
         static List<Timer> pending = new List<Timer>();
 
