@@ -676,6 +676,7 @@ namespace DralaRa
             if (button == DialogResult.Cancel) return;
             clsGlobalVar.SAObjects.Remove(clsGlobalVar.CurrentObject);
             clsGlobalVar.CurrentObject = null;
+            btnXCopyItem.Enabled = false;
             HideAllEditItems();
             FillcmbBoxAllItems();
             RefreshDesigne();

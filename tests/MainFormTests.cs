@@ -144,6 +144,7 @@ namespace DralaRa.Tests
             menu.Items[0].PerformClick();
             menu.Close();
             Assert.Equal(new[] { barcode }, clsGlobalVar.SAObjects);
+            Assert.False(Get<ToolStripButton>(main, "btnXCopyItem").Enabled);
 
             press(MouseButtons.Right, new Point(counter.rectangle.Right + 50, 5));
             menu.Close();
