@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static DralaRa.Tests.UiDriver;
@@ -204,7 +203,7 @@ namespace DralaRa.Tests
             // here first in the order that failed by hand: the dialog's fonts, then the message box.
             foreach (string box_name in new[] { "txtSerial1", "txtSerial2", "txtSerial3" })
                 Get<TextBox>(dialog, box_name).Font.Dispose();
-            typeof(System.ComponentModel.Component).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, null);
+            Call(box, "Finalize");
             dialog = box = null;
             for (int i = 0; i < 3; i++)
             {
