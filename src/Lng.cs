@@ -49,7 +49,7 @@ namespace DralaRa
         "پالس محافظ" , "Pause Time" , "" , "" ,
         "ولتاژ" , "Voltage" , "" , "" ,
         "نمایش خطوط راهنما" , "Show grid" , "Raster anzeigen" , "Izgarayı göster" ,
-        "عرض پالس" , "Pulse Width" , "Pausenzeit" , "Durma zamanı" ,
+        "عرض پالس" , "Pulse Width" , "Impulsbreite" , "Darbe genişliği" ,
         ": مشخصات فونت" , ": Font Info" , "Schriftart Info" , "Yazı Tipi Bilgisi" ,
         "تنظیم ساعت و تاریخ دستگاه" , "Set Printer Time And Date" , "Uhrzeit und Datum des Druckers einstellen" , "Yazıcı Zamanını ve Tarihini Ayarla" ,
         "ارسال شماره سریال جوهر" , "Send Ink Serial Number" , "Seriennummer des Toners senden" , "Mürekkep Seri Numarası Gönder" ,
@@ -63,7 +63,7 @@ namespace DralaRa
         "اضافه کردن تصویر" , "Add Picture" , "Bild hinzufügen" , "Resim Ekle" ,
         "ذخیره تصاویر موجود" , "Save Picture" , "Bild speichern" , "Resmi Kaydet" ,
         "آیتمهای موجود در پیام" , "Items in message" , "Elemente in der Nachricht" , "Mesajdaki Öğeler" ,
-        "فاصله اعداد" , "Font Space" , "Schriftgröße" , "Yazı tipi Boşluk" ,
+        "فاصله اعداد" , "Font Space" , "Zeichenabstand" , "Yazı tipi Boşluk" ,
         "نوردویک تک" , "Nordvik Tech" , "Nordvik Tech" , "Nordvik Tech" ,
         "شمارنده نزولی" , "Down Counter" , "Abwärtszähler" , "Aşağı Sayaç" ,
         "شمارنده صعودی" , "Up Counter" , "Aufwärtszähler" , "Yukarı Sayaç" ,
@@ -101,8 +101,8 @@ namespace DralaRa
         "دفعات تکرار" , "Frequency" , "Frequenz" , "Sıklık" ,
         "پله شمارش" , "Counting Steps" , "Schritte zählen" , "Sayma adımları" ,
         "اندازه فونت" , "Font Size" , "Schriftgröße" , "Yazı Boyutu" ,
-        "عرض" , "Width" , "Höhe" , "Yükseklik" ,
-        "طول" , "Height" , "Breite" , "Genişlik" ,
+        "عرض" , "Height" , "Höhe" , "Yükseklik" ,
+        "طول" , "Width" , "Breite" , "Genişlik" ,
         "نوع بارکد" , "Barcode Type" , "Barcode-Typ" , "Barkod Türü" ,
         "انقضا به روز" , "Expiration in day" , "Ablauf am Tag" , "Son Kullanma Tarihi" ,
         "ويرايش" , "Edit" , "Bearbeiten" , "Düzenle" ,
@@ -134,7 +134,7 @@ namespace DralaRa
         "آیا میخواهید تاریخ و ساعت چاپگر را تغییر دهید؟" , "Do you want to change the date and time?" , "Möchten Sie Datum und Uhrzeit ändern?" , "Tarih ve saati değiştirmek mi istiyorsunuz?" ,
         "شماره سریال 15 رقم میباشد ، لطفا بطور صحیح وارد نمایید" , "Serial number is contain 15 digits. Please enter it correctly." , "Die Seriennummer enthält 15 Ziffern. Bitte richtig eingeben." , "Seri numarası 15 rakam içeriyor. Lütfen doğru bir şekilde giriniz." ,
         "آیا میخواهید از برنامه خارج شوید؟" , "Do you want to exit program?" , "Möchten Sie das Programm beenden?" , "Programdan çıkmak ister misin?" ,
-        "برای شماره سریال فقط از ارقام استفاده کنید.\n مانند 72093324" , "Use only digits for the serial number.\nLike 72093324", "Verwenden Sie nur Ziffern für die Seriennummer./nBeispiel: 72093324" , "Seri numarası için sadece rakamları kullanın. /n i.e. 72093324" ,
+        "برای شماره سریال فقط از ارقام استفاده کنید.\n مانند 72093324" , "Use only digits for the serial number.\nLike 72093324", "Verwenden Sie nur Ziffern für die Seriennummer.\nBeispiel: 72093324" , "Seri numarası için sadece rakamları kullanın.\n i.e. 72093324" ,
         "شماره سریال وارد شده اشتباه است." , "Serial number entered is incorrect." , "Die eingegebene Seriennummer ist falsch." , "Girilen seri numarası yanlış." ,
         "لطفا شماره سریال را وارد کنید" , "Please enter the serial number", "Bitte geben sie die Seriennummer ein", "Lütfen seri numarasını girin" ,
         "طول شماره سریال وارد شده کمتر از 8 رقم است" , "The serial number entered is less than 8 digits", "Die eingegebene Seriennummer hat weniger als 8 Ziffern", "Girilen seri numarası 8 basamaktan az" ,
@@ -234,7 +234,8 @@ namespace DralaRa
             // matching row wins. Duplicate captions such as "Edit" always resolve to the earliest
             // row, and the array length must stay a multiple of 4.
             for (int index = focus_src; index < data.Length; index = index + 4)
-                if (data[index]== input_str)
+                // An empty text is never looked up: it would match an empty cell of another row.
+                if (input_str.Length > 0 && data[index]== input_str)
                 {
                     // The target cell may be an empty string, for example the German column of
                     // several rows. In that case the caption becomes empty, or just " :" when a

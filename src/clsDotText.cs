@@ -87,17 +87,17 @@ namespace DralaRa
         }
 
         /// <summary>
-        /// Finds the bounding box of opaque black pixels, widened by one pixel on each side. With
-        /// no black pixel at all, every edge stays -1 and the result is an empty rectangle at (-1,
-        /// -1).
+        /// Finds the bounding box of opaque black pixels, widened by one pixel on each side, so ink
+        /// on the first column or row gives an edge of -1. -2 marks an edge not found: with no
+        /// black pixel at all, the result is an empty rectangle at (-2, -2).
         /// </summary>
         Rectangle FindRect(Bitmap bp, int width, int height)
         {
             int i, j;
-            int X = -1;
-            int X1 = -1;
-            int Y = -1;
-            int Y1 = -1;
+            int X = -2;
+            int X1 = -2;
+            int Y = -2;
+            int Y1 = -2;
 
             // Clamps the search area so GetPixel is never called outside the bitmap.
             if (width > bp.Width)
@@ -109,9 +109,9 @@ namespace DralaRa
             Color clr = new Color();            
 
 
-            for (i = 0; (i < width) && (X == -1); i++)
+            for (i = 0; (i < width) && (X == -2); i++)
             {
-                for (j = 0; (j < height) && (X == -1); j++)
+                for (j = 0; (j < height) && (X == -2); j++)
                 {
                     clr = bp.GetPixel(i, j);
 
@@ -125,9 +125,9 @@ namespace DralaRa
                 }
             }
 
-            for (i = width - 1; (i >= 0) && (X1 == -1); i--)
+            for (i = width - 1; (i >= 0) && (X1 == -2); i--)
             {
-                for (j = 0; (j < height) && (X1 == -1); j++)
+                for (j = 0; (j < height) && (X1 == -2); j++)
                 {
                     clr = bp.GetPixel(i, j);
 
@@ -140,9 +140,9 @@ namespace DralaRa
             }
 
 
-            for (i = 0; (i < height) && (Y == -1); i++)
+            for (i = 0; (i < height) && (Y == -2); i++)
             {
-                for (j = 0; (j < width) && (Y == -1); j++)
+                for (j = 0; (j < width) && (Y == -2); j++)
                 {
                     clr = bp.GetPixel(j, i);
 
@@ -154,9 +154,9 @@ namespace DralaRa
                 }
             }
 
-            for (i = height - 1; (i >= 0) && (Y1 == -1); i--)
+            for (i = height - 1; (i >= 0) && (Y1 == -2); i--)
             {
-                for (j = 0; (j < width) && (Y1 == -1); j++)
+                for (j = 0; (j < width) && (Y1 == -2); j++)
                 {
                     clr = bp.GetPixel(j, i);
 
@@ -188,11 +188,11 @@ namespace DralaRa
             System.Drawing.Size sz = DotSize[Size];
 
             // The host box is 200 pixels tall whatever the font height; the extra white area is
-            // removed later by cropping.
-            pb.Size = new System.Drawing.Size(sz.Width * s.Length, 200);
+            // removed later by cropping. An empty text still gets one blank cell.
+            pb.Size = new System.Drawing.Size(sz.Width * Math.Max(s.Length, 1), 200);
             pb.BackColor = Color.White;
 
-            Bitmap btmp = new Bitmap(sz.Width * s.Length, sz.Height);
+            Bitmap btmp = new Bitmap(pb.Width, sz.Height);
 
             for (i = 0; i < s.Length; i++)
             {
@@ -235,15 +235,19 @@ namespace DralaRa
 
                 btmp = (Bitmap)newSkewImage.RetImage();
             }
+            // The host box and its character boxes are only drawing surfaces.
+            pb.Dispose();
 
             // Crops to the inked area. This must run before MakeTransparent, because FindRect only
             // tells ink from the opaque white background.
             Rectangle rec = FindRect(btmp, btmp.Width, btmp.Height);
 
-            Bitmap data = new Bitmap(rec.Width, rec.Height);
+            // Text without ink, such as spaces, leaves a blank 1x1 image.
+            Bitmap data = new Bitmap(Math.Max(rec.Width, 1), Math.Max(rec.Height, 1));
             Graphics gph = Graphics.FromImage(data);
 
             gph.DrawImage(btmp, 0, 0, rec, System.Drawing.GraphicsUnit.Pixel);
+            gph.Dispose();
 
             // White becomes transparent only after cropping, so the one-pixel margin FindRect adds
             // stays as transparent padding.

@@ -20,8 +20,10 @@ namespace DralaRa
         //-----------------------------------------------------------
         public clsFontInfo Clone()
         {
-            // FontData is not copied, so a clone starts with a null list.
+            // FontData is not copied, so a clone starts with an empty list.
             clsFontInfo tmp = new clsFontInfo();
+            // The constructor's default font is replaced by a copy of this one.
+            tmp.font.Dispose();
             tmp.font = (Font)this.font.Clone();
             tmp.DotFilter = this.DotFilter;
             tmp.DotSize = this.DotSize;

@@ -95,9 +95,12 @@ namespace DralaRa
 
                 g.DrawString(MapObj.ObjectText, MapObj.FontInfo.font, Brushes.Black, new PointF(0, 0));
                 SizeF sz = g.MeasureString(MapObj.ObjectText, MapObj.FontInfo.font);
+                g.Dispose();
                 // The measured size is truncated toward zero. A width of 12.9 becomes 12, so the
-                // last partial column is not scanned.
-                size = new Size((int)sz.Width, (int)sz.Height);
+                // last partial column is not scanned. Text larger than the canvas is cut at its
+                // edge.
+                size = new Size(Math.Min((int)sz.Width, bmp.Width),
+                                Math.Min((int)sz.Height, bmp.Height));
             }            
             Rect = new Rectangle(0, 0, size.Width, size.Height);
 
@@ -108,29 +111,29 @@ namespace DralaRa
         /// <summary>
         /// Finds the tight box around black pixels inside size and stores it in Rect. Each side is
         /// pushed out by one pixel of margin; for example, ink in columns 5..9 gives left 4, right
-        /// 10 and width 6. If no black pixel exists, all four edges stay -1 and the width and
-        /// height are 0.
+        /// 10 and width 6, and ink in column 0 gives left -1. -2 marks an edge not found: if no
+        /// black pixel exists, all four edges stay -2 and the width and height are 0.
         /// </summary>
         void FindRect()
         {
             int iLeft, iTop;
-            int Length_left = -1, Length_right = -1;
-            int Length_top = -1, Length_bottom = -1;
+            int Length_left = -2, Length_right = -2;
+            int Length_top = -2, Length_bottom = -2;
 
             Color c = new Color();
 
             //Length_left
             iLeft = 0;
-            while (iLeft < size.Width && Length_left == -1)
+            while (iLeft < size.Width && Length_left == -2)
             {
                 iTop = 0;
-                while (iTop < size.Height && Length_left == -1)
+                while (iTop < size.Height && Length_left == -2)
                 {
                     c = bmp.GetPixel(iLeft, iTop);
                     if (c.R == Color.Black.R && c.G == Color.Black.G &&
                         c.B == Color.Black.B && c.A == Color.Black.A)
                     {
-                        // One column before the first inked column. This can be -1 when the ink
+                        // One column before the first inked column. This is -1 when the ink
                         // touches the left edge.
                         Length_left = iLeft - 1;
                     }
@@ -141,10 +144,10 @@ namespace DralaRa
 
             //Length_right
             iLeft = size.Width - 1;
-            while (iLeft >= 0 && Length_right == -1)
+            while (iLeft >= 0 && Length_right == -2)
             {
                 iTop = 0;
-                while (iTop < size.Height && Length_right == -1)
+                while (iTop < size.Height && Length_right == -2)
                 {
                     c = bmp.GetPixel(iLeft, iTop);
                     if (c.R == Color.Black.R && c.G == Color.Black.G &&
@@ -159,10 +162,10 @@ namespace DralaRa
 
             //Length_top
             iTop = 0;
-            while (iTop < size.Height && Length_top == -1)
+            while (iTop < size.Height && Length_top == -2)
             {
                 iLeft = 0;
-                while (iLeft < size.Width && Length_top == -1)
+                while (iLeft < size.Width && Length_top == -2)
                 {
                     c = bmp.GetPixel(iLeft, iTop);
                     if (c.R == Color.Black.R && c.G == Color.Black.G &&
@@ -177,10 +180,10 @@ namespace DralaRa
 
             //Length_bottom
             iTop = size.Height - 1;
-            while (iTop >= 0 && Length_bottom == -1)
+            while (iTop >= 0 && Length_bottom == -2)
             {
                 iLeft = 0;
-                while (iLeft < size.Width && Length_bottom == -1)
+                while (iLeft < size.Width && Length_bottom == -2)
                 {
                     c = bmp.GetPixel(iLeft, iTop);
                     if (c.R == Color.Black.R && c.G == Color.Black.G &&
@@ -205,8 +208,8 @@ namespace DralaRa
         Rectangle FindRect(Bitmap bp, int width, int height)
         {
             int iLeft, iTop;
-            int Length_left = -1, Length_right = -1;
-            int Length_top = -1, Length_bottom = -1;
+            int Length_left = -2, Length_right = -2;
+            int Length_top = -2, Length_bottom = -2;
 
             if (width > bp.Width)
             {
@@ -221,10 +224,10 @@ namespace DralaRa
 
             //Length_left
             iLeft = 0;
-            while (iLeft < width && Length_left == -1)
+            while (iLeft < width && Length_left == -2)
             {
                 iTop = 0;
-                while (iTop < height && Length_left == -1)
+                while (iTop < height && Length_left == -2)
                 {
                     c = bp.GetPixel(iLeft, iTop);
                     if (c.R == Color.Black.R && c.G == Color.Black.G &&
@@ -239,10 +242,10 @@ namespace DralaRa
 
             //Length_right
             iLeft = width - 1;
-            while (iLeft >= 0 && Length_right == -1)
+            while (iLeft >= 0 && Length_right == -2)
             {
                 iTop = 0;
-                while (iTop < height && Length_right == -1)
+                while (iTop < height && Length_right == -2)
                 {
                     c = bp.GetPixel(iLeft, iTop);
                     if (c.R == Color.Black.R && c.G == Color.Black.G &&
@@ -257,10 +260,10 @@ namespace DralaRa
 
             //Length_top
             iTop = 0;
-            while (iTop < height && Length_top == -1)
+            while (iTop < height && Length_top == -2)
             {
                 iLeft = 0;
-                while (iLeft < width && Length_top == -1)
+                while (iLeft < width && Length_top == -2)
                 {
                     c = bp.GetPixel(iLeft, iTop);
                     if (c.R == Color.Black.R && c.G == Color.Black.G &&
@@ -276,10 +279,10 @@ namespace DralaRa
 
             //Length_bottom
             iTop = height - 1;
-            while (iTop >= 0 && Length_bottom == -1)
+            while (iTop >= 0 && Length_bottom == -2)
             {
                 iLeft = 0;
-                while (iLeft < width && Length_bottom == -1)
+                while (iLeft < width && Length_bottom == -2)
                 {
                     c = bp.GetPixel(iLeft, iTop);
                     if (c.R == Color.Black.R && c.G == Color.Black.G &&
@@ -308,6 +311,7 @@ namespace DralaRa
             Totalbmp = new Bitmap(OneBit_map.Width, 200);
             Graphics g = Graphics.FromImage(Totalbmp);
             g.DrawImage(OneBit_map, 0, 0, new Rectangle(0, 0, OneBit_map.Width, OneBit_map.Height), GraphicsUnit.Pixel);
+            g.Dispose();
      
             // Clone so that later steps work on a copy and do not depend on the Graphics still
             // attached to Totalbmp.
@@ -335,9 +339,11 @@ namespace DralaRa
                 Rect = FindRect(OneBit_map, iWidth, iWidth);
 
 
-                Totalbmp = new Bitmap(Rect.Width, Rect.Height);
+                // Without ink the box is empty and a blank 1x1 image is kept.
+                Totalbmp = new Bitmap(Math.Max(Rect.Width, 1), Math.Max(Rect.Height, 1));
                 g = Graphics.FromImage(Totalbmp);
                 g.DrawImage(OneBit_map, 0, 0, Rect, GraphicsUnit.Pixel);
+                g.Dispose();
                 // The second trim must run before white becomes transparent. FindRect compares
                 // exact opaque black, and the padding must still be white when the box is cut.
                 Totalbmp.MakeTransparent(Color.White);
@@ -356,9 +362,11 @@ namespace DralaRa
         public Bitmap GetBitmap_first()
         {
             FindRect();
-            Totalbmp = new Bitmap(Rect.Width, Rect.Height);
+            // Blank text or a picture without ink gives an empty box, kept as a blank 1x1 image.
+            Totalbmp = new Bitmap(Math.Max(Rect.Width, 1), Math.Max(Rect.Height, 1));
             Graphics g = Graphics.FromImage(Totalbmp);
             g.DrawImage(bmp, 0, 0, Rect, GraphicsUnit.Pixel);
+            g.Dispose();
             Totalbmp.MakeTransparent(Color.White);
             Totalbmp.RotateFlip(MapObj.Rotate);
             Rect = new Rectangle(Rect.Left, Rect.Top, Totalbmp.Width, Totalbmp.Height);

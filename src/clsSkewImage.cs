@@ -51,8 +51,8 @@ namespace DralaRa
         }
 
         /// <summary>
-        /// Returns a new bitmap of the slanted image. The caller owns the result, and each call
-        /// repaints and captures again.
+        /// Returns a new bitmap of the slanted image. The caller owns the result; the drawing
+        /// surface is released after the capture, so it is called once.
         /// </summary>
         public Image RetImage()
         {
@@ -68,6 +68,7 @@ namespace DralaRa
             // Every pure white pixel becomes transparent, including white pixels inside the source
             // image, not only the background.
             bmp.MakeTransparent(Color.White);
+            pic.Dispose();
 
             Cursor.Current = Cursors.Arrow;
             return bmp;

@@ -125,7 +125,7 @@ namespace DralaRa
                 // reset.
                 clsGlobalVar.CurrentObject.Rotate = RotateFlipType.RotateNoneFlipNone;
                 // The object's original bitmap is touched only here. Until then, edits live in the
-                // clone tbmp, and Cancel just hides the form.
+                // clone tbmp, and Cancel just closes the form.
                 clsGlobalVar.CurrentObject.Original_Bitmap = (Bitmap)bm.Clone();
                 clsGlobalVar.CurrentObject.BMap = bm;
               
@@ -174,6 +174,7 @@ namespace DralaRa
 
                 if (ZoomLevel > 3)
                     g.DrawRectangle(Pens.Gray, rec);
+                g.Dispose();
 
             }
             catch
@@ -209,6 +210,7 @@ namespace DralaRa
 
                 if (ZoomLevel > 3)
                     g.DrawRectangle(Pens.Gray, rec);
+                g.Dispose();
 
             }
             catch 

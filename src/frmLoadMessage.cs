@@ -39,7 +39,7 @@ namespace DralaRa
         {
             cmbBoxListOfAllMessages.Items.Clear();
             clsGlobalVar.GetAllMessageNames();
-            for (byte i = 0; i < clsGlobalVar.AllMessageNames.Count; i++)
+            for (int i = 0; i < clsGlobalVar.AllMessageNames.Count; i++)
             {
                 cmbBoxListOfAllMessages.Items.Add("Message " + clsGlobalVar.AllMessageNames[i].ToString());
                 if (clsGlobalVar.AllMessageNames[i] == msg_num)
@@ -55,7 +55,7 @@ namespace DralaRa
             // OpenSaveChanged as they were.
             if (clsGlobalVar.AllMessageNames.Count > 0 && cmbBoxListOfAllMessages.SelectedIndex != -1)
             {
-                clsGlobalVar.MessageNumber = clsGlobalVar.AllMessageNames[(byte)cmbBoxListOfAllMessages.SelectedIndex];
+                clsGlobalVar.MessageNumber = clsGlobalVar.AllMessageNames[cmbBoxListOfAllMessages.SelectedIndex];
                 clsGlobalVar.OpenSaveChanged = true;//baray vaghti say mikhad payam ro baz konad bepokrafdaze oon
             }
             this.Close();
@@ -67,7 +67,7 @@ namespace DralaRa
             // does, when there is one. Otherwise it reports no change.
             if (first_del == true && cmbBoxListOfAllMessages.SelectedIndex != -1)
             {
-                clsGlobalVar.MessageNumber = clsGlobalVar.AllMessageNames[(byte)cmbBoxListOfAllMessages.SelectedIndex];
+                clsGlobalVar.MessageNumber = clsGlobalVar.AllMessageNames[cmbBoxListOfAllMessages.SelectedIndex];
                 clsGlobalVar.OpenSaveChanged = true;//agar payam poak shode be obtdaa rafte bashad
             }
             else
@@ -258,7 +258,7 @@ namespace DralaRa
             // left selected.
             cmbBoxListOfAllMessages.Items.Clear();
             clsGlobalVar.GetAllMessageNames();
-            for (byte i = 0; i < clsGlobalVar.AllMessageNames.Count; i++)
+            for (int i = 0; i < clsGlobalVar.AllMessageNames.Count; i++)
             {
                 cmbBoxListOfAllMessages.Items.Add("Message " + clsGlobalVar.AllMessageNames[i].ToString());
                 if (clsGlobalVar.AllMessageNames[i] == msg_num)

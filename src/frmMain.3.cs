@@ -426,7 +426,8 @@ namespace DralaRa
                 // 0..255.
                 InfoPrint.PauseTime = (byte)intInputPauseTime.Value;
                 InfoPrint.PulseWidth = (byte)intInputPulseWidth.Value;
-                InfoPrint.Voltage = Convert.ToDouble(txtVoltage.Text);
+                // Text that is no number reads as 0.
+                double.TryParse(txtVoltage.Text, out InfoPrint.Voltage);
                 // Voltages outside 7..12 are replaced by 9.1 in both the settings and the text
                 // box, and the user is told.
                 if ((InfoPrint.Voltage < 7) || (InfoPrint.Voltage > 12))

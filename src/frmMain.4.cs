@@ -473,8 +473,9 @@ namespace DralaRa
             int i = (int)intInputWorkShiftIndex.Value - 1;
 
             tmp.WorkShift[i].Enable = chkBoxEnableWorkShiftIndex.Checked;
-            // Only the first character of the symbol box is stored, and the box must not be empty.
-            tmp.WorkShift[i].Symbol = txtWorkShift_Symbol.Text[0];
+            // Only the first character of the symbol box is stored; an empty box keeps the symbol.
+            if (txtWorkShift_Symbol.Text.Length > 0)
+                tmp.WorkShift[i].Symbol = txtWorkShift_Symbol.Text[0];
             tmp.WorkShift[i].Start_Hour = (int)intInputWorkS_StartHour.Value;
             tmp.WorkShift[i].Start_Minute = (int)intInputWorkS_StartMinute.Value;
             tmp.WorkShift[i].End_Hour = (int)intInputWorkS_EndHour.Value;
@@ -841,10 +842,6 @@ namespace DralaRa
             }
             ShowProjectFileName();
 
-            // The flag is cleared before the file is written, so a write that throws still leaves
-            // the message marked as saved.
-            clsGlobalVar.FileChanged = false;
-
             clsSaveData save = new clsSaveData();
             // SaveInfoPrint refreshes InfoPrint before it is copied into the save object.
             SaveInfoPrint();
@@ -855,9 +852,10 @@ namespace DralaRa
 
             // Ask whether to leave only after the save question has been handled; Cancel keeps the
             // form open, but any save already made stays on disk.
-            FileStream fs = new FileStream(ProjectFileName, FileMode.Create);
-            bf.Serialize(fs, save);
-            fs.Close();
+            using (FileStream fs = new FileStream(ProjectFileName, FileMode.Create))
+                bf.Serialize(fs, save);
+            // Cleared once the file is written, so a write that throws leaves the message unsaved.
+            clsGlobalVar.FileChanged = false;
         }
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)

@@ -65,6 +65,7 @@ namespace DralaRa
                         inkDisipation++;
                 }
             }
+            bm.Dispose();
             ShowGrid = Show;
             RefreshDesigne();
             // A blank design shows "-" and leaves inkDisipation at 0, which is the value the
@@ -99,6 +100,8 @@ namespace DralaRa
             const int PreviewSize = 1000;
             byte[] Pic_Preview = new byte[PreviewSize * 100];
 
+            // The grid is hidden for the capture and shown again as it was.
+            bool Show = ShowGrid;
             ShowGrid = false;
             for (int i = 0; i < clsGlobalVar.SAObjects.Count; i++)
                 clsGlobalVar.SAObjects[i].ShowBox = false;
@@ -169,6 +172,10 @@ namespace DralaRa
                     count++;
                 }
             }
+            bm.Dispose();
+            bm1.Dispose();
+            bm2.Dispose();
+            ShowGrid = Show;
             List<byte> oP = new List<byte>(count);
             for (x = 0; x < count; x++)
                 oP.Add(Pic_Preview[x]);
@@ -186,6 +193,8 @@ namespace DralaRa
             const int PreviewSize = 1000;
             byte[] Pic_Preview = new byte[PreviewSize * 100];
 
+            // The grid is hidden for the capture and shown again as it was.
+            bool Show = ShowGrid;
             ShowGrid = false;
             for (int i = 0; i < clsGlobalVar.SAObjects.Count; i++)
                 clsGlobalVar.SAObjects[i].ShowBox = false;
@@ -231,6 +240,10 @@ namespace DralaRa
                     count++;
                 }
             }
+            bm.Dispose();
+            bm1.Dispose();
+            bm2.Dispose();
+            ShowGrid = Show;
             List<byte> oP = new List<byte>(count);
             for (x = 0; x < count; x++)
                 oP.Add(Pic_Preview[x]);

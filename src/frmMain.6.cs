@@ -433,6 +433,7 @@ namespace DralaRa
                     Display_Map_HP[t++] = Nz_Arry[k];
                 }
             }
+            BmpTarget.Dispose();
             return t;
         }
         #endregion
@@ -444,7 +445,8 @@ namespace DralaRa
         {
             int i, j, k;
             int Index = 0;
-            Display_Map_Xaar = new byte[500000];
+            // 16 bytes a column and the one zeroed after the last.
+            Display_Map_Xaar = new byte[LastCol * 16 + 1];
             int Col_Cnt;
 
             Color temp = Color.Black;
@@ -480,6 +482,7 @@ namespace DralaRa
                     Display_Map_Xaar[Index] = 0;
                 }
             }
+            BmpTarget.Dispose();
             return Index;
         }
 
@@ -525,6 +528,7 @@ namespace DralaRa
                     Display_Map_Xaar[Index] = 0;
                 }
             }
+            BmpTarget.Dispose();
             return Index;
         }
         #endregion
@@ -744,9 +748,8 @@ namespace DralaRa
 
             clsSaveData S_Data = new clsSaveData();
             BinaryFormatter MyBinaryFormatter = new BinaryFormatter();
-            FileStream MystreamReader = new FileStream(ProjectFileName, FileMode.Open);
-            S_Data = MyBinaryFormatter.Deserialize(MystreamReader) as clsSaveData;
-            MystreamReader.Close();
+            using (FileStream MystreamReader = new FileStream(ProjectFileName, FileMode.Open))
+                S_Data = MyBinaryFormatter.Deserialize(MystreamReader) as clsSaveData;
             cmbBoxAllItems.Items.Clear();
             InfoPrint = S_Data.InfoPrint;
             clsGlobalVar.SAObjects = S_Data.SAObjects;
@@ -808,7 +811,7 @@ namespace DralaRa
         {
             try
             {
-                RecStr = "";
+                lock (ComPort) RecStr = "";
                 if (ComPort.IsOpen == false)
                 {
                     ComPort.PortName = cmbBoxPortSelect.SelectedItem.ToString();
@@ -827,7 +830,9 @@ namespace DralaRa
 
         void ComPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            RecStr =  ComPort.ReadExisting();  
+            // A reply may come in pieces, each added to those before; the lock keeps the serial
+            // thread and the UI thread from writing RecStr at once.
+            lock (ComPort) RecStr += ComPort.ReadExisting();
             Console.WriteLine(RecStr); 
              
         }

@@ -323,9 +323,8 @@ namespace DralaRa
 			SaveData.InfoPrint = InfoPrint;
 			SaveData.SAObjects = clsGlobalVar.SAObjects;
 			BinaryFormatter bf = new BinaryFormatter();
-			FileStream fs = new FileStream(ProjectFileName, FileMode.Create);
-			bf.Serialize(fs, SaveData);
-			fs.Close();
+			using(FileStream fs = new FileStream(ProjectFileName, FileMode.Create))
+				bf.Serialize(fs, SaveData);
 			ShowProjectFileName();
 		}
 
@@ -722,7 +721,16 @@ namespace DralaRa
 			clsGlobalVar.MsgNumSendAll = clsGlobalVar.AllMessageNames[MsgCounterSendAll];
 			obj_frmsend_all.UpdateText();
 			OpenOneMessage(clsGlobalVar.MsgNumSendAll);
-			if(SendToMemory(drv_name_sendAll, false) == false) return;
+			try
+			{
+				if(SendToMemory(drv_name_sendAll, false) == false) return;
+			}
+			catch
+			{
+				// A card that is full, write-protected or pulled ends Send All here.
+				MessageBox.Show(Lng.SearchText("خطا در ارسال فایل"));
+				return;
+			}
 			MsgCounterSendAll++;
 			timer_SendAll.Enabled = true;
 		}

@@ -43,7 +43,8 @@ namespace DralaRa
                 if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710) || (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805) ||
                     (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA802))
                 {
-                    if(clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805)
+                    if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805) ||
+                        (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA802))
                         clsGlobalVar.Send_pic_prj_bin = 12;
                     SendOneFile(SEND_COMMAND.CMD_FILE_SEND_PRJ, clsGlobalVar.GetCurrentFullMessageName());
                 }
@@ -313,12 +314,10 @@ namespace DralaRa
             else
                 outputfile = drv + ":\\time.txt";
                 
-            // File.Create replaces any existing ink.txt or time.txt.
-            Stream writer = File.Create(outputfile);
-            // ASCII gives one byte per char, so data.Length equals the byte count. Non-ASCII
-            // characters become '?'.
-            writer.Write(System.Text.Encoding.ASCII.GetBytes(data), 0, data.Length);
-            writer.Close();
+            // File.Create replaces any existing ink.txt or time.txt. ASCII gives one byte per
+            // char, so data.Length equals the byte count. Non-ASCII characters become '?'.
+            using (Stream writer = File.Create(outputfile))
+                writer.Write(System.Text.Encoding.ASCII.GetBytes(data), 0, data.Length);
             // Always returns true; write failures throw instead.
             return true;
         }
@@ -376,22 +375,30 @@ namespace DralaRa
                 if (dInfo.DriveType == DriveType.Removable)
                     drv_list.Add(dLetter.ToString());
             }
-            if (drv_list.Count == 0)
-                System.Windows.Forms.MessageBox.Show(Lng.SearchText("حافظه جانبی پیدا نشد"));
-            else if (drv_list.Count == 1)
+            // A card that is full, write-protected or pulled makes the copy throw.
+            try
             {
-                if (SendToMemory(drv_list[0], true))
-                    System.Windows.Forms.MessageBox.Show(Lng.SearchText("ارسال به حافظه جانبی انجام شد"));
-            }
-            else
-            {
-                // Z again means no drive was picked in the dialog.
-                clsGlobalVar.DrvName = "Z";
-                frmSelectMMCDrive frm = new frmSelectMMCDrive();
-                frm.ShowDialog();
-                if (clsGlobalVar.DrvName != "Z")
-                    if (SendToMemory(clsGlobalVar.DrvName, true))
+                if (drv_list.Count == 0)
+                    System.Windows.Forms.MessageBox.Show(Lng.SearchText("حافظه جانبی پیدا نشد"));
+                else if (drv_list.Count == 1)
+                {
+                    if (SendToMemory(drv_list[0], true))
                         System.Windows.Forms.MessageBox.Show(Lng.SearchText("ارسال به حافظه جانبی انجام شد"));
+                }
+                else
+                {
+                    // Z again means no drive was picked in the dialog.
+                    clsGlobalVar.DrvName = "Z";
+                    frmSelectMMCDrive frm = new frmSelectMMCDrive();
+                    frm.ShowDialog();
+                    if (clsGlobalVar.DrvName != "Z")
+                        if (SendToMemory(clsGlobalVar.DrvName, true))
+                            System.Windows.Forms.MessageBox.Show(Lng.SearchText("ارسال به حافظه جانبی انجام شد"));
+                }
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show(Lng.SearchText("خطا در ارسال فایل"));
             }
         }
 
@@ -470,7 +477,8 @@ namespace DralaRa
                             // then 100 on the last write. SendPacketNum is at least 1 here, so the
                             // division is defined.
                             progressBar_Serial.Value = (100 / SendPacketNum) * SendPacketCnt;
-                            if (SendRem == 0)
+                            // With no remainder the reply is awaited after the last full packet.
+                            if (SendRem == 0 && SendPacketCnt == SendPacketNum - 1)
                             {
                                 progressBar_Serial.Value = 100;
                                 timer_send.Enabled = false;
@@ -507,7 +515,8 @@ namespace DralaRa
                         {
                             ComPort.Write(SendBuffer, SendOffset, BufferSizeSend);
                             progressBar_Serial.Value = (100 / SendPacketNum) * SendPacketCnt;
-                            if (SendRem == 0)
+                            // With no remainder the reply is awaited after the last full packet.
+                            if (SendRem == 0 && SendPacketCnt == SendPacketNum - 1)
                             {
                                 progressBar_Serial.Value = 100;
                                 timer_send.Enabled = false;
@@ -581,9 +590,9 @@ namespace DralaRa
                     DralaRa.Properties.Settings.Default.Save();
                     // Send_pic_prj_bin is the step of the multi-file upload. Each 'A' reply moves
                     // it on and starts the next file. SA720 sends picture, project, then bin.
-                    // SA710 sends project, then bin. SA805 sends project, then one bin chosen by
-                    // rdbCH_A. SA800 and the remaining V3 interfaces send picture, project, zBIN,
-                    // then fBIN.
+                    // SA710 sends project, then bin. SA805 and SA802 send project, then one bin
+                    // chosen by rdbCH_A. SA800 and the remaining V3 interfaces send picture,
+                    // project, zBIN, then fBIN.
                     if (clsGlobalVar.Send_pic_prj_bin == 10)
                     {
                         if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710)

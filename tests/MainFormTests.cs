@@ -264,6 +264,12 @@ namespace DralaRa.Tests
             Assert.Equal("Send To Printer", Get<ToolStripButton>(main, "btnXSendToPrinter").Text);
             Assert.Equal("Edit Message", Get<TabPage>(main, "tabPage_EditMessage").Text);
             Assert.Equal(1, Get<ComboBox>(main, "cmbBoxLanguages").SelectedIndex);
+            // The barcode's width box, then its height box.
+            Assert.Equal("Width :", Get<Label>(main, "label3").Text);
+            Assert.Equal("Height :", Get<Label>(main, "label4").Text);
+            // From German, an empty text stays empty though German has empty cells.
+            clsGlobalVar.old_System_Language = SA_Language.SA_DEUTSCH;
+            Assert.Equal("", Lng.SearchText(""));
 
             Get<CheckBox>(main, "chkboxShowgrid").Checked = false;
             Assert.False(Properties.Settings.Default.ShowGrid);
@@ -332,6 +338,41 @@ namespace DralaRa.Tests
             Assert.Equal("Sending to microSD is finished", Shown[0]);
             Assert.True(File.Exists(Path.Combine(card, "E:", "SA800_07.zbin")));
             Assert.True(File.Exists(Path.Combine(card, "E:", "SA800_999.prj")));
+
+            // The card is pulled: the copy fails, and Send All ends with a warning.
+            Directory.Delete(card, true);
+            Set(main, "MsgCounterSendAll", (byte)0);
+            clsGlobalVar._send_all = true;
+            Shown.Clear();
+            Answer(Box(DialogResult.OK));
+            Get<Timer>(main, "timer_SendAll").Enabled = true;
+            Assert.True(WaitFor(() => Shown.Count == 1, 10000));
+            Assert.Equal("Error in sending the file", Shown[0]);
+            Assert.False(Get<Timer>(main, "timer_SendAll").Enabled);
+        }
+
+        [Fact]
+        public void Cleared_boxes_keep_the_work_shift_symbol_and_save_a_valid_voltage()
+        {
+            main = NewMain(INTERFACE_TYPE_SELECT.INTERFACE_SA805);
+            Click(main, "btnXAddWorkShift_Click");
+            clsSAObject shift = clsGlobalVar.CurrentObject;
+            Get<TextBox>(main, "txtWorkShift_Symbol").Text = "";
+            Click(main, "btnXEditOk_Click");
+            Assert.Equal('A', shift.WorkShift[0].Symbol);
+
+            Get<TextBox>(main, "txtVoltage").Text = "";
+            Shown.Clear();
+            Answer(Box(DialogResult.Yes), f =>
+            {
+                Get<NumericUpDown>(f, "intInputMessageNumber").Value = 4;
+                Click(f, "btnOk_Click");
+            }, Box(DialogResult.OK));
+            Click(main, "btnXSaveMessage_Click");
+            Assert.Equal("Voltage Error\r", Shown[1]);
+            Assert.Equal("9.1", Get<TextBox>(main, "txtVoltage").Text);
+            Assert.True(File.Exists("Messages/SA805_04.prj"));
+            Assert.False(clsGlobalVar.FileChanged);
         }
 
         [Fact]

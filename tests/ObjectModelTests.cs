@@ -95,6 +95,27 @@ namespace DralaRa.Tests
         }
 
         [Fact]
+        public void Blank_text_dot_text_and_picture_render_as_an_empty_image()
+        {
+            clsSAObject text = new clsSAObject(SA_ObjType.SA_OBJ_StaticText, 0);
+            clsSAObject dots = new clsSAObject(SA_ObjType.SA_OBJ_DotText, 0);
+            foreach (string blank in new[] { "   ", "" })
+            {
+                text.ObjectText = blank;
+                text.CreateText();
+                dots.ObjectText = blank;
+                dots.CreateDotSize();
+                Assert.Equal(0, Ink(text.BMap));
+                Assert.Equal(0, Ink(dots.BMap));
+            }
+            Bitmap white = new Bitmap(20, 10);
+            using (Graphics g = Graphics.FromImage(white))
+                g.Clear(Color.White);
+            clsGlobalVar.Bmp = white;
+            Assert.Equal(0, Ink(new clsSAObject(SA_ObjType.SA_OBJ_Picture, 0).BMap));
+        }
+
+        [Fact]
         public void Picture_keeps_its_original_and_the_dot_filter_thins_it()
         {
             Bitmap src = new Bitmap(40, 30);

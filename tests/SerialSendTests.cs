@@ -66,21 +66,26 @@ namespace DralaRa.Tests
             return names;
         }
 
-        [Fact]
-        public void Message_goes_to_the_printer_with_6_byte_headers()
+        [Theory]
+        [InlineData(INTERFACE_TYPE_SELECT.INTERFACE_SA805, "btnXAddCounter_Click", "rdbCH_A", "02.zbin", "Messages/SA805_02.zbin")]
+        // SA802 sends the project once, then the one bin of the channel.
+        [InlineData(INTERFACE_TYPE_SELECT.INTERFACE_SA802, "btnXAddText_Click", "rdbCH_B", "02.fbin", "Messages/SA802_02.bin")]
+        public void Message_goes_to_the_printer_with_6_byte_headers(INTERFACE_TYPE_SELECT model, string add, string channel,
+                                                                    string bin, string source)
         {
             StartPrinter(6);
-            NewMainOnPort(INTERFACE_TYPE_SELECT.INTERFACE_SA805);
+            NewMainOnPort(model);
             Get<TextBox>(main, "txtVoltage").Text = "9";
-            Click(main, "btnXAddCounter_Click");
+            Get<RadioButton>(main, channel).Checked = true;
+            Click(main, add);
             SaveMessage(2);
 
             Answer(Box(DialogResult.OK));
             Click(main, "btnXSendToPrinter_Click");
             Assert.True(WaitFor(() => Shown.Count == 1, 20000));
             Assert.Equal("Sending file successfully finished", Shown[0]);
-            Assert.Equal(new[] { "02.prj", "02.zbin" }, Received());
-            Assert.Equal(File.ReadAllBytes("Messages/SA805_02.zbin"), File.ReadAllBytes(Path.Combine(received, "02.zbin")));
+            Assert.Equal(new[] { "02.prj", bin }.OrderBy(n => n), Received());
+            Assert.Equal(File.ReadAllBytes(source), File.ReadAllBytes(Path.Combine(received, bin)));
             Assert.Equal("/dev/ttyUSB8", Properties.Settings.Default.ComPort);
         }
 
@@ -98,6 +103,38 @@ namespace DralaRa.Tests
             Assert.Equal("Sending file successfully finished", Shown[0]);
             Assert.Equal(new[] { "12.fbin", "12.pic", "12.prj", "12.zbin" }, Received());
             Assert.Equal(File.ReadAllBytes("Messages/SA800_12.prj"), File.ReadAllBytes(Path.Combine(received, "12.prj")));
+        }
+
+        [Theory]
+        [InlineData(INTERFACE_TYPE_SELECT.INTERFACE_SA800, 4, 8 * 1024)]
+        [InlineData(INTERFACE_TYPE_SELECT.INTERFACE_SA805, 6, 20 * 512)]
+        public void A_file_of_whole_packets_is_answered_after_its_last_packet(INTERFACE_TYPE_SELECT model, int header, int packet)
+        {
+            StartPrinter(header);
+            NewMainOnPort(model);
+            byte[] data = new byte[2 * packet];
+            new Random(1).NextBytes(data);
+            string file = Path.Combine(Path.GetTempPath(), "dralara_packets.prj");
+            File.WriteAllBytes(file, data);
+            clsGlobalVar.MessageNumber = 3;
+            clsGlobalVar.Send_pic_prj_bin = 0;
+            Call(main, "SendOneFile", SEND_COMMAND.CMD_FILE_SEND_PRJ, file);
+
+            // timer_send's ticks one by one: the header, the first packet, the last one.
+            Timer reply = Get<Timer>(main, "timer_rec");
+            ProgressBar bar = Get<ProgressBar>(main, "progressBar_Serial");
+            Click(main, "timer_send_Tick");
+            Click(main, "timer_send_Tick");
+            Assert.False(reply.Enabled);
+            Assert.True(bar.Value < 100);
+            Click(main, "timer_send_Tick");
+            Assert.True(reply.Enabled);
+            Assert.Equal(100, bar.Value);
+
+            Answer(Box(DialogResult.OK));
+            Assert.True(WaitFor(() => Shown.Count == 1, 10000));
+            Assert.Equal("Sending successfully finished", Shown[0]);
+            Assert.Equal(data, File.ReadAllBytes(Path.Combine(received, "03.prj")));
         }
 
         [Fact]
