@@ -1,405 +1,952 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.IO.Ports;
-
-
-using System.Diagnostics;
-using System.Threading;
-
+using System.IO;
+using System.Drawing.Text;
+using System.Drawing.Printing;
 using System.Net.Sockets;
 
 namespace DralaRa
 {
     public partial class frmMain : Form
     {
-        /// <summary>
-        /// Designer-created components that need disposal are held here. Only what is added to this
-        /// container is disposed below; controls are disposed by the Form itself.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-        private ToolStripMenuItem olStripMenuItem;
-        /// <summary>
-        /// None of these fields are initialized here, so they start as 0, false or null until the
-        /// form sets them. Code that reads the arrays or objects before then must handle null.
-        /// </summary>
-        private int inkDisipation;
-        private int MAX_VALID_COL;
-        private int MessagePerCartridge;
-        private int LastCol;
-        private bool ShowGrid;
-        private bool LockError;
-        private bool dont_ask_exit;
-        private int MaxPicHeight;
-        private clsSAObject copy_obj;
-        private List<ToolStripItemCollection> AllBtnToolStrip;
-        private clsInfoPrint InfoPrint;
-        private string RecStr;
-        private byte XOR_Data;
-        private int SendOffset;
-        private int SendPacketCnt;
-        private int SendPacketNum;
-        private int SendRem;
-        private byte[] SendBuffer;
-        private byte[] SendHdrData;
-        /// <summary>
-        /// This is a byte, so incrementing it past 255 wraps to 0 in the default unchecked context.
-        /// </summary>
-        private byte SendHdrData_Cnt;
-        private bool SendHdr;
-        private string ProjectFileName;
-        private byte[] Map_Header;
-        private byte[] Display_Map_Xaar;
-        private byte[] Display_Map_HP;
-        private int LastIndex;
-        private string drv_name_sendAll;
-        /// <summary>
-        /// This is a byte: it wraps from 255 to 0 unless the code runs in a checked context, where
-        /// it throws instead.
-        /// </summary>
-        private byte MsgCounterSendAll;
-        private frmSendAll obj_frmsend_all;
-        private int y_panel_editor;
-        private int BufferSizeSend;
-        /// <summary>
-        /// These per-type counters are bytes. A 256th increment wraps to 0 in the default unchecked
-        /// context, so any value derived from them can repeat after 255.
-        /// </summary>
-        private byte cnt_txt;
-        private byte cnt_time;
-        private byte cnt_date;
-        private byte cnt_counter;
-        private byte cnt_barcode;
-        private byte cnt_dot_txt;
-        private byte cnt_pic;
-        private byte cnt_wshift;
-        private byte cnt_vdigit;
-
-        /// <summary>
-        /// The debugger steps over this method rather than into it.
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode]
-        protected override void Dispose(bool disposing)
+        public frmMain()
         {
-            // When disposing is false the call comes from the finalizer, and managed objects must
-            // not be touched. components stays null if no designer component needed the container.
-            if (disposing && components != null)
+            InitializeComponent();
+            clsGlobalVar.old_System_Language = default(SA_Language);
+            this.Width = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
+            // 512 * 20 = 10240 bytes.
+            BufferSizeSend = 512 * 20;
+            ////  check first run in all system perform settings-------
+            y_panel_editor = 25;
+            // The flag is cleared and saved after the dialog closes, so it appears once per
+            // installation. The interface type is read only after this block.
+            if (Properties.Settings.Default.FirstStart == true)
             {
-                components.Dispose();
+                frmSelectSystem ef = new frmSelectSystem();
+                ef.ShowDialog();
+                Properties.Settings.Default.FirstStart = false;
+                Properties.Settings.Default.Save();
             }
-            // This must run in both cases so the Form can release its window handle and child
-            // controls.
-            base.Dispose(disposing);
+            /////------------
+            clsGlobalVar.Application_Path = Path.GetDirectoryName(Application.ExecutablePath);
+            dont_ask_exit = false;
+            btnXHelp.DropDownButtonWidth = 0;
+            // The stored integer is cast straight to the enum. Any value not matched below falls
+            // into the final else branch and gets combo index 5.
+            clsGlobalVar.Interface_Type = (INTERFACE_TYPE_SELECT)Properties.Settings.Default.InterfaceType;
+            btnXSendLCDData.Visible = false;
+
+            btnXAdminSettings.Width = btnSetDateTime.Width;
+            ShowGrid = Properties.Settings.Default.ShowGrid;
+            chkboxShowgrid.Checked = ShowGrid;
+            //---------------------
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720))
+            {
+
+                // Design width in pixels for SA710/SA720. It becomes the design frame width in
+                // ShowpicDesigneFrame.
+                MAX_VALID_COL = 28450;
+                this.groupBox_PixelCounter.Visible = false;
+                if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720)
+                {
+                    cmbBoxAllSystems.SelectedIndex = 3;
+                }
+                else
+                {
+                    cmbBoxAllSystems.SelectedIndex = 2;
+                    // New
+                    btnXAddAutoTime.Enabled = false;
+                    btnXAddWorkShift.Enabled = false;
+                    btnXAddCounter.Enabled = false;
+                    btnXAddVarDigit.Enabled = false;
+                    btnXAddBarcode.Enabled = false;
+                    btnXAddPicture.Enabled = false;
+                    btnXSendToSDRAM.DropDownButtonWidth = 0;
+                    btnXSendToSDRAM.DropDownItems.Clear();
+                    this.ToolStripMenuItem_sendall.Enabled = false;
+                }
+                groupBox_Slant.Visible = false;
+
+                // 16 * 8 = 128 px of design height, so the frame is 130 px tall.
+                MaxPicHeight = 16 * 8;
+                intInputSlantAngle.Visible = false;
+                label8.Visible = false;
+                btnXAdminSettings.Width = btnSetDateTime.Width;
+            }
+            else
+            {
+                if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800)
+                {
+                    cmbBoxAllSystems.SelectedIndex = 0;
+                }
+                else if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA860)
+                {
+                    cmbBoxAllSystems.SelectedIndex = 1;
+                    btnXAdminSettings.Width = 130;
+                }
+                else if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805)
+                {
+                    cmbBoxAllSystems.SelectedIndex = 4;
+                    btnXAddVarDigit.Enabled = false;
+                    btnXAdminSettings.Width = btnSetDateTime.Width;
+                    chkBoxShaftEncoder.Visible = true;
+
+                }
+                else
+                {
+                    cmbBoxAllSystems.SelectedIndex = 5;
+                    this.ToolStripMenuItem_sendall.Enabled = false;
+                    btnXAddVarDigit.Enabled = false;
+                    btnXAddPicture.Enabled = false;
+                    btnXAddAutoTime.Enabled = false;
+                    btnXAddWorkShift.Enabled = false;
+                    btnXAddCounter.Enabled = false;
+                    btnXAddBarcode.Enabled = false;
+                    btnXAdminSettings.Width = btnSetDateTime.Width;
+                }
+
+                groupBox_Slant.Visible = true;
+                // Taller 150 px design area for the other models, giving a 152 px frame.
+                MaxPicHeight = 150;
+                MAX_VALID_COL = 20000;
+            }
+
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800))
+            {
+                // RemoveAt(4) needs at least five items in each combo. It runs once in the
+                // constructor, so a second call would remove another entry.
+                cmbBoxYear.Items.RemoveAt(4);
+                cmbBoxMonth.Items.RemoveAt(4);
+                cmbBoxDay.Items.RemoveAt(4);
+            }
+            ////-----------------------------------------
+            int LangNum = Properties.Settings.Default.Language;
+            // A language outside 1..4 falls back to 2 for this run.
+            if ((LangNum < 1) || (LangNum > 4))
+            {
+                LangNum = 2;
+                Properties.Settings.Default.Save();
+            }
+            ChangeProgramLanguage((SA_Language)LangNum);
+            LockError = false;
+            clsGlobalVar.MAX_MESSAGE_NUMBER = 999;
+            clsGlobalVar.barcode = new clsBarcode();
+            clsGlobalVar.SAObjects = new List<clsSAObject>();
+            if (!Directory.Exists("Messages"))
+            {
+                Directory.CreateDirectory("Messages");
+
+            }
+            // Context menu items are addressed by index, so reordering them in the designer
+            // changes which item starts disabled.
+            contextMenuStrip_RightClick.Items[2].Enabled = false;
+            panelDesigneTotal.Left = 10;
+            panelDesigneTotal.Width = this.Width - 40;
+            panelDesigneTotal.Height = (panelDesigne.Bottom) + 50;
+            panelDesigne.Width = panelDesigneTotal.Width - 70;
+            // NewMessage runs before SendBuffer and SendHdrData are allocated, so nothing it calls
+            // may use them. It relies on MAX_VALID_COL, MaxPicHeight and the panelDesigneTotal
+            // size set above.
+            NewMessage();
+            SendBuffer = new byte[600000];
+            SendHdrData = new byte[20];
+
+        }
+        void ChangeFormLanguage()
+        {
+            // The list is rebuilt on every call, so repeated language changes do not translate the
+            // same tool strips twice.
+            AllBtnToolStrip = new List<ToolStripItemCollection>();
+
+            /////---------------------clsChangeLanguage,,,,,,,,,,
+            clsChangeLanguage A1 = new clsChangeLanguage(this);
+            A1.ChangeFormLanguage();
+            /////----------------------
+            ToolStripSearch(toolStrip_FuncKeys);
+            ToolStripSearch(toolStrip_MainKeys);
+            this.ToolStripMenuItem_sendall.Text = Lng.SearchText("ارسال همه پیامها");
+            SearchToolStrip_TextChange();
+            SearchContextMenuStrip_TextChange();
+
+
+            ChangeLanuage_PositionControls();
+            lblInterfaceName.BringToFront();
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720))
+
+            {
+                if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710)
+                {
+                    lblInterfaceName.Text = "SA710-V5.0";
+                }
+                else if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720)
+                {
+                    lblInterfaceName.Text = "SA720-V5.0";
+                }
+                else
+                {
+                    lblInterfaceName.Text = "SA720X-V5.0";
+                }
+                pic_Ruler_cm.Visible = true;
+                pic_Ruler_inch.Visible = false;
+
+                // The ruler sits 45 px left of and 10 px above the design panel; line 206 uses the
+                // same offsets.
+                pic_Ruler_cm.Location = new System.Drawing.Point(panelDesigne.Left - 45, panelDesigne.Top - 10);
+            }
+            else
+            {
+                if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800)
+                {
+                    lblInterfaceName.Text = "SA800,SA820-V5.0";
+                }
+                else if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA860)
+                {
+                    lblInterfaceName.Text = "SA860-V5.0";
+                }
+                else if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805)
+                {
+                    lblInterfaceName.Text = "SA805,SA810,SA812-V5.0";
+                }
+                else
+                {
+                    lblInterfaceName.Text = "SA802-V5.0";
+                }
+                pic_Ruler_cm.Visible = false;
+                pic_Ruler_inch.Visible = true;
+                pic_Ruler_inch.Location = new System.Drawing.Point(panelDesigne.Left - 45, panelDesigne.Top - 10);
+            }
+            ShowProjectFileName();
+
+        }
+        void SearchContextMenuStrip_TextChange()
+        {
+            for (int i = 0; i < this.contextMenuStrip_RightClick.Items.Count; i++)
+            {
+                this.contextMenuStrip_RightClick.Items[i].Text = Lng.SearchText(this.contextMenuStrip_RightClick.Items[i].Text);
+            }
+        }
+        void SearchToolStrip_TextChange()
+        {
+            for (int i = 0; i < AllBtnToolStrip.Count; i++)
+            {
+                for (int j = 0; j < AllBtnToolStrip[i].Count; j++)
+                {
+                    AllBtnToolStrip[i][j].Text = Lng.SearchText(AllBtnToolStrip[i][j].Text);
+                }
+            }
+        }
+        void ToolStripSearch(ToolStrip tmp)
+        {
+            AllBtnToolStrip.Add(tmp.Items);
+        }
+        void ChangeLanuage_PositionControls()
+        {
+            if (clsGlobalVar.System_Language == SA_Language.SA_ENGLISH)
+            {
+                lblLastCol.Left = 20;
+                lblXMaxX.Left = lblLastCol.Right + 10;
+                rdbBtnLeftToRight.Left = 10;
+                rdbBtnRightToLeft.Left = 10;
+                chkBoxConstantPrint.Left = 160;
+            }
+            if (clsGlobalVar.System_Language == SA_Language.SA_PERSIAN)
+            {
+                lblLastCol.Left = 20;
+                lblXMaxX.Left = lblLastCol.Right + 10;
+                rdbBtnLeftToRight.Left = 20;
+                rdbBtnRightToLeft.Left = 20;
+                chkBoxConstantPrint.Left = 190;
+            }
+        }
+        void RefreshDesigne()
+        {
+            panelDesigne.Refresh();
+            picDesigneFrame.Refresh();
+        }
+        void ShowProjectFileName()
+        {
+            string Str1 = "";
+            // The save button is enabled only while FileChanged is set, so this must run again
+            // after FileChanged changes to keep the button and the " *" mark in step.
+            if (clsGlobalVar.FileChanged)
+            {
+                Str1 = " *";
+                btnXSaveMessage.Enabled = true;
+            }
+            else
+            {
+                btnXSaveMessage.Enabled = false;
+            }
+            // ProjectFileName is checked only for null; the title shows MessageNumber, not the
+            // file name.
+            if (ProjectFileName == null)
+            {
+                this.Text = "NortaLix ..:::.." + Str1 ;
+            }
+            else
+            {
+                this.Text = "NortaLix ..:::..  "  + Lng.SearchText("  پیام شماره  ") + clsGlobalVar.MessageNumber.ToString()  + Str1 ;
+            }
+            if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720)
+            {
+                // LockError adds the trial tag to the model suffix.
+                if (LockError)
+                {
+                    this.Text += Lng.SearchText("           SA720 - V5.0 [نسخه آزمایشی]");
+                }
+                else
+                {
+                    this.Text += Lng.SearchText("           SA720 - V5.0");
+                }
+            }
+            if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710)
+            {
+                if (LockError)
+                {
+                    this.Text += Lng.SearchText("           SA710 - V5.0 [نسخه آزمایشی]");
+                }
+                else
+                {
+                    this.Text += Lng.SearchText("           SA710 - V5.0");
+                }
+            }
+            if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800)
+            {
+                if (LockError)
+                {
+                    this.Text += Lng.SearchText("           SA800 - V5.0 [نسخه آزمایشی]");
+                }
+                else
+                {
+                    this.Text += Lng.SearchText("           SA800 - V5.0");
+                }
+            }
+            if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA860)
+            {
+                if (LockError)
+                {
+                    this.Text += Lng.SearchText("           SA860 - V5.0 [نسخه آزمایشی]");
+                }
+                else
+                {
+                    this.Text += Lng.SearchText("           SA860 - V5.0");
+                }
+            }
+            if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805)
+            {
+                if (LockError)
+                {
+                    this.Text += Lng.SearchText("           SA805,SA810,SA812 - V5.0 [نسخه آزمایشی]");
+                }
+                else
+                {
+                    this.Text += Lng.SearchText("           SA805,SA810,SA812 - V5.0");
+                }
+            }
+            if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA802)
+            {
+                if (LockError)
+                {
+                    this.Text += Lng.SearchText("           SA802 - V5.0 [نسخه آزمایشی]");
+                }
+                else
+                {
+                    this.Text += Lng.SearchText("           SA802 - V5.0");
+                }
+            }
+
+        }
+        void LoadInfoPrint()
+        {
+            intInputPrintDelay.Value = InfoPrint.PrintDelay;
+            intInputPrintSpace.Value = InfoPrint.PrintSpace_P;
+            intInputPrintWidth.Value = InfoPrint.PrintWidth;
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA802))
+            {
+                intInputPauseTime.Value = (decimal)InfoPrint.PauseTime;
+                // A pulse width outside 15..28 is reset to 18 and written back into InfoPrint, so
+                // loading can change the stored settings.
+                if ((InfoPrint.PulseWidth < 15) || (InfoPrint.PulseWidth > 28))
+                {
+                    InfoPrint.PulseWidth = 18;
+                }
+                intInputPulseWidth.Value = (decimal)InfoPrint.PulseWidth;
+                txtVoltage.Text = InfoPrint.Voltage.ToString();
+                if (InfoPrint.Active_CH_A == true)
+                {
+                    rdbCH_A.Checked = true;
+                }
+                else
+                {
+                    rdbCH_B.Checked = true;
+                }
+            }
+            chkBoxShaftEncoder.Checked = InfoPrint.ShaftEncoder;
+            chkBoxContinusPrint.Checked = InfoPrint.ContinusPrint;
+            chkBoxConstantPrint.Checked = InfoPrint.ConstantPrint;
+            chkBoxConversePrint.Checked = InfoPrint.ConversePrint;
+            // The slant angle comes from application settings, not from InfoPrint, so it is shared
+            // by every message.
+            clsGlobalVar.SlantAngle = Properties.Settings.Default.SlantAngle;
+            intInputSlantAngle.Value = (decimal)clsGlobalVar.SlantAngle;
+            // The spacing input follows the continuous-print box as it stands before this
+            // message's value is loaded.
+            intInputContinusSpace.Enabled = chkBoxContinusPrint.Checked;
+            intInputContinusSpace.Value = InfoPrint.PrintSpace_CN;
+            if (InfoPrint.PrintDir_LeftToRight == true)
+            {
+                rdbBtnLeftToRight.Checked = true;
+            }
+            else
+            {
+                rdbBtnRightToLeft.Checked = true;
+            }
+
+        }
+        void SaveInfoPrint()
+        {
+            InfoPrint.ShaftEncoder = chkBoxShaftEncoder.Checked;
+            InfoPrint.PrintDelay = (int)intInputPrintDelay.Value;
+            InfoPrint.PrintSpace_P = (int)intInputPrintSpace.Value;
+            InfoPrint.PrintWidth = (int)intInputPrintWidth.Value;
+            InfoPrint.ConstantPrint = chkBoxConstantPrint.Checked;
+            InfoPrint.ConversePrint = chkBoxConversePrint.Checked;
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA802))
+            {
+                // An explicit decimal-to-byte cast throws OverflowException for values outside
+                // 0..255.
+                InfoPrint.PauseTime = (byte)intInputPauseTime.Value;
+                InfoPrint.PulseWidth = (byte)intInputPulseWidth.Value;
+                // Text that is no number reads as 0.
+                double.TryParse(txtVoltage.Text, out InfoPrint.Voltage);
+                // Voltages outside 7..12 are replaced by 9.1 in both the settings and the text
+                // box, and the user is told.
+                if ((InfoPrint.Voltage < 7) || (InfoPrint.Voltage > 12))
+                {
+                    InfoPrint.Voltage = 9.1;
+                    txtVoltage.Text = "9.1";
+                    MessageBox.Show("Voltage Error\r");
+                }
+                if (rdbCH_A.Checked == true)
+                {
+                    InfoPrint.Active_CH_A = true;
+                }
+                else
+                {
+                    InfoPrint.Active_CH_A = false;
+                }
+            }
+            // Message 0 is always saved with continuous print on, whatever the checkbox showed.
+            if (clsGlobalVar.MessageNumber == 0)
+            {
+                InfoPrint.ContinusPrint = true;
+                chkBoxContinusPrint.Checked = true;
+            }
+            else
+            {
+                InfoPrint.ContinusPrint = chkBoxContinusPrint.Checked;
+                chkBoxContinusPrint.Checked = intInputContinusSpace.Enabled;
+
+            }
+            InfoPrint.PrintSpace_CN = (int)intInputContinusSpace.Value;
+            if (rdbBtnLeftToRight.Checked == true)
+            {
+                InfoPrint.PrintDir_LeftToRight = true;
+            }
+            else
+            {
+                InfoPrint.PrintDir_LeftToRight = false;
+            }
+
+        }
+        /// <summary>
+        /// Resets the editor to an empty message with fresh InfoPrint defaults, then refreshes the
+        /// controls and the design area.
+        /// </summary>
+        void NewMessage()
+        {
+            clsGlobalVar.SAObjects = new List<clsSAObject>();
+            InfoPrint = new clsInfoPrint();
+            cmbBoxAllItems.Items.Clear();
+            ProjectFileName = null;
+            ShowProjectFileName();
+            ShowpicDesigneFrame();
+            GetAllFontNames_Size();
+            HideAllEditItems();
+            chkBoxShaftEncoder.Checked = false;
+            intInputPrintWidth.Maximum = 999999;
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA802) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805))
+            {
+                // The default print delay is set before LoadInfoPrint so the control shows it: 100
+                // for SA802/SA805, 300 otherwise.
+                InfoPrint.PrintDelay = 100;
+            }
+            else
+            {
+                InfoPrint.PrintDelay = 300;
+            }
+            LoadInfoPrint();
+            inkDisipation = 1;
+            btnXCopyItem.Enabled = false;
+            btnXPasteItem.Enabled = false;
+            SearchAllSerialPort();
+            RefreshDesigne();
+            clsGlobalVar.FileChanged = false;
+            clsGlobalVar.SlantView = false;
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA860) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA802))
+            {
+                chkBoxPrintPreview.Checked = true;
+                // SlantAngle was just loaded by LoadInfoPrint, so the control gets the settings
+                // value.
+                intInputSlantAngle.Value = (decimal)clsGlobalVar.SlantAngle;
+                clsGlobalVar.SlantView = chkBoxPrintPreview.Checked;
+            }
         }
 
-        /// <summary>
-        /// SerialPort raises DataReceived on a thread-pool thread, not the UI thread. Controls must
-        /// not be updated directly from that handler.
-        /// </summary>
-        private System.IO.Ports.SerialPort ComPort;
-        /// <summary>
-        /// Windows Forms timers tick on the UI thread through the message loop. Handlers can touch
-        /// controls directly, but ticks stop while the UI thread is blocked.
-        /// </summary>
-        private System.Windows.Forms.Timer timer_send;
-        private System.Windows.Forms.Timer timer_rec;
-        private System.Windows.Forms.ToolStrip toolStrip_FuncKeys;
-        private System.Windows.Forms.ToolStripButton btnXAddText;
-        private System.Windows.Forms.ToolStripButton btnXAddDotText;
-        private System.Windows.Forms.ToolStripButton btnXAddPicture;
-        private System.Windows.Forms.ToolStripButton btnXAddAutoDate;
-        private System.Windows.Forms.ToolStripButton btnXAddAutoTime;
-        private System.Windows.Forms.ToolStripButton btnXAddWorkShift;
-        private System.Windows.Forms.ToolStripButton btnXAddBarcode;
-        private System.Windows.Forms.ToolStripButton btnXAddCounter;
-        private System.Windows.Forms.GroupBox gPanel_Font;
-        private System.Windows.Forms.Panel panelEx_Edit;
-        private System.Windows.Forms.Button btnXDelete;
-        private System.Windows.Forms.Button btnXEditCancel;
-        private System.Windows.Forms.Button btnXEditOk;
-        private System.Windows.Forms.GroupBox gPanel_Digit_FA_EN;
-        private System.Windows.Forms.Label lblFontSpace;
-        /// <summary>
-        /// NumericUpDown.Value is a decimal and needs a cast for integer use. Setting it outside
-        /// Minimum..Maximum throws ArgumentOutOfRangeException.
-        /// </summary>
-        private System.Windows.Forms.NumericUpDown intInputFontSpace;
-        private System.Windows.Forms.RadioButton rdbBtnDigitEnglish;
-        private System.Windows.Forms.RadioButton rdbBtnDigitFarsi;
-        private System.Windows.Forms.GroupBox gPanel_Date;
-        private System.Windows.Forms.GroupBox gPanel_Time;
-        /// <summary>
-        /// A ComboBox reports SelectedIndex -1 and a null SelectedItem when nothing is selected.
-        /// Read it only after checking.
-        /// </summary>
-        private System.Windows.Forms.ComboBox cmbBoxHour;
-        private System.Windows.Forms.ComboBox cmbBoxMinute;
-        private System.Windows.Forms.ComboBox cmbBoxSep_HM;
-        private System.Windows.Forms.ComboBox cmbBoxDay;
-        private System.Windows.Forms.ComboBox cmbBoxSep_MD;
-        private System.Windows.Forms.ComboBox cmbBoxYear;
-        private System.Windows.Forms.ComboBox cmbBoxMonth;
-        private System.Windows.Forms.ComboBox cmbBoxSep_YM;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.NumericUpDown intInputAutoDateExpire;
-        private System.Windows.Forms.RadioButton rdbBtnDateMiladi;
-        private System.Windows.Forms.RadioButton rdbBtnDateShamsi;
-        private System.Windows.Forms.GroupBox gPanel_Barcode;
-        private System.Windows.Forms.ComboBox cmbBoxBarcodeType;
-        private System.Windows.Forms.CheckBox chkBoxBarcodeShowText;
-        private System.Windows.Forms.NumericUpDown intInputBarcodeHeight;
-        private System.Windows.Forms.NumericUpDown intInputBarcodeWidth;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.GroupBox gPanel_DotFont;
-        private System.Windows.Forms.TextBox txtDotText;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.ComboBox cmbBoxDotSize;
-        private System.Windows.Forms.GroupBox gPanel_Counter;
-        private System.Windows.Forms.CheckBox chkBoxCounterShowZero;
-        private System.Windows.Forms.RadioButton rdbBtnCounter_Down;
-        private System.Windows.Forms.RadioButton rdbBtnCounter_Up;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.NumericUpDown intInputCounterCurrent;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.NumericUpDown intInputCounterFinal;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.NumericUpDown intInputCounterInit;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.NumericUpDown intInputCounterRepeate;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.NumericUpDown intInputCounterStep;
-        private System.Windows.Forms.GroupBox gPanel_WorkShift;
-        private System.Windows.Forms.NumericUpDown intInputWorkShiftIndex;
-        private System.Windows.Forms.Panel panel_WorkShift;
-        private System.Windows.Forms.NumericUpDown intInputWorkS_StartHour;
-        private System.Windows.Forms.NumericUpDown intInputWorkS_EndHour;
-        private System.Windows.Forms.NumericUpDown intInputWorkS_EndMinute;
-        private System.Windows.Forms.NumericUpDown intInputWorkS_StartMinute;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.TextBox txtWorkShift_Symbol;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.CheckBox chkBoxEnableWorkShiftIndex;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.TextBox txtObjectString;
-        private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.FontDialog Fontdlg;
-        private System.Windows.Forms.ComboBox cmbAllFontSize;
-        private System.Windows.Forms.ComboBox cmbAllFontName;
-        /// <summary>
-        /// Despite the btn prefix these three are check boxes. Their state is read from Checked,
-        /// and toggling raises CheckedChanged rather than a click.
-        /// </summary>
-        private System.Windows.Forms.CheckBox btnItem_Underline;
-        private System.Windows.Forms.CheckBox btnItem_Italic;
-        private System.Windows.Forms.CheckBox btnItem_Bold;
-        private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.NumericUpDown intInputPrintWidth;
-        private System.Windows.Forms.NumericUpDown intInputPrintSpace;
-        private System.Windows.Forms.Label lblMinPrintGap;
-        private System.Windows.Forms.Label lblPrintWidth;
-        private System.Windows.Forms.Label lblPrintDelay;
-        private System.Windows.Forms.NumericUpDown intInputPrintDelay;
-        private System.Windows.Forms.CheckBox chkBoxConstantPrint;
-        private System.Windows.Forms.GroupBox groupBox2;
-        /// <summary>
-        /// Radio buttons exclude each other only within the same parent container. Moving one to
-        /// another panel makes it independent of its pair.
-        /// </summary>
-        private System.Windows.Forms.RadioButton rdbBtnRightToLeft;
-        private System.Windows.Forms.RadioButton rdbBtnLeftToRight;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label lblConSpace;
-        private System.Windows.Forms.NumericUpDown intInputContinusSpace;
-        private System.Windows.Forms.CheckBox chkBoxContinusPrint;
-        private System.Windows.Forms.Panel panelDesigne;
-        /// <summary>
-        /// Value must stay within Minimum..Maximum or the setter throws
-        /// ArgumentOutOfRangeException. A progress computed from counts needs clamping.
-        /// </summary>
-        private System.Windows.Forms.ProgressBar progressBar_Serial;
-        private System.Windows.Forms.Button btnXSendCancel;
-        private System.Windows.Forms.ComboBox cmbBoxPortSelect;
-        private System.Windows.Forms.Label lblPortSelect;
-        private System.Windows.Forms.Button btnPortSearch;
-        private System.Windows.Forms.Label lblInterfaceName;
-        private System.Windows.Forms.Button btnMenuRotateDot;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip_Rotate;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-        private System.Windows.Forms.Button btnMenuRotateText;
-        private System.Windows.Forms.Button btnEditEdit;
-        private System.Windows.Forms.ToolStripButton btnXNewMessage;
-        private System.Windows.Forms.ToolStripButton btnXOpenMessage;
-        private System.Windows.Forms.ToolStripButton btnXSaveMessage;
-        private System.Windows.Forms.ToolStripButton btnXSendToPrinter;
-        private System.Windows.Forms.ToolStripButton btnXExit;
-        private System.Windows.Forms.ToolStrip toolStrip_MainKeys;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.ToolStripButton btnXCopyItem;
-        private System.Windows.Forms.ToolStripButton btnXPasteItem;
-        private System.Windows.Forms.ToolStripButton btnXSaveMessageAs;
-        private System.Windows.Forms.TabControl tabControl_Main;
-        private System.Windows.Forms.TabPage tabPage_EditMessage;
-        private System.Windows.Forms.TabPage tabPage_PrintProperties;
-        private System.Windows.Forms.TabPage tabPage_Setting;
-        private System.Windows.Forms.ComboBox cmbBoxAllItems;
-        private System.Windows.Forms.Label lblAllItems;
-        private System.Windows.Forms.Label lblXMaxX;
-        private System.Windows.Forms.Label lblLastCol;
-        private System.Windows.Forms.Button btnSendSerialSYS;
-        private System.Windows.Forms.Button btnSetDateTime;
-        private System.Windows.Forms.GroupBox groupBox5;
-        private System.Windows.Forms.GroupBox groupBox4;
-        private System.Windows.Forms.Button btnChangeLanguage;
-        private System.Windows.Forms.ComboBox cmbBoxLanguages;
-        private System.Windows.Forms.GroupBox groupBox6;
-        private System.Windows.Forms.Button btnChangeSystem;
-        private System.Windows.Forms.ComboBox cmbBoxAllSystems;
-        private System.Windows.Forms.Timer timer_Save;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.NumericUpDown intInputDotFilterSize;
-        private System.Windows.Forms.CheckBox chkBoxPrintPreview;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.NumericUpDown intInputSlantAngle;
-        private System.Windows.Forms.GroupBox groupBox_Slant;
-        private System.Windows.Forms.Button btnSlantOk;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;
-        private System.Windows.Forms.ToolStripButton btnXAddVarDigit;
-        private System.Windows.Forms.GroupBox gPanel_VarDigit;
-        private System.Windows.Forms.Label label23;
-        private System.Windows.Forms.NumericUpDown intInputVarDigit;
-        /// <summary>
-        /// On a split button, clicking the main part raises ButtonClick and picking a dropdown
-        /// entry raises DropDownItemClicked or the item's own Click. Handlers must be wired to the
-        /// right one.
-        /// </summary>
-        private System.Windows.Forms.ToolStripSplitButton btnXSendToSDRAM;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_sendall;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private System.Windows.Forms.ToolStripButton toolStripButton9;
-        private System.Windows.Forms.ToolStripButton toolStripButton17;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.ToolStripButton toolStripButton8;
-        private System.Windows.Forms.ToolStripButton toolStripButton19;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
-        private System.Windows.Forms.ToolStripButton toolStripButton7;
-        private System.Windows.Forms.ToolStripButton toolStripButton20;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
-        private System.Windows.Forms.ToolStripButton toolStripButton6;
-        private System.Windows.Forms.ToolStripButton toolStripButton21;
-        /// <summary>
-        /// Despite their names, toolStripButton1, 3, 4, 5, 10 through 16 and 18 are separators, not
-        /// buttons. They have no click behaviour, and a cast to ToolStripButton fails on them.
-        /// </summary>
-        private System.Windows.Forms.ToolStripSeparator toolStripButton5;
-        private System.Windows.Forms.ToolStripButton toolStripButton22;
-        private System.Windows.Forms.ToolStripButton toolStripButton23;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton4;
-        private System.Windows.Forms.ToolStripButton toolStripButton24;
-        private System.Windows.Forms.ToolStripButton toolStripButton25;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton3;
-        private System.Windows.Forms.ToolStripButton toolStripButton26;
-        private System.Windows.Forms.ToolStripButton toolStripButton27;
-        private System.Windows.Forms.ToolStripButton toolStripButton2;
-        private System.Windows.Forms.ToolStripButton toolStripButton28;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton1;
-        private System.Windows.Forms.ToolStripButton toolStripButton29;
-        private System.Windows.Forms.ToolStripButton toolStripButton31;
-        private System.Windows.Forms.ToolStripButton toolStripButton32;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton16;
-        private System.Windows.Forms.ToolStripButton toolStripButton33;
-        private System.Windows.Forms.ToolStripButton toolStripButton34;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton15;
-        private System.Windows.Forms.ToolStripButton toolStripButton35;
-        private System.Windows.Forms.ToolStripButton toolStripButton36;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton14;
-        private System.Windows.Forms.ToolStripButton toolStripButton37;
-        private System.Windows.Forms.ToolStripButton toolStripButton38;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton13;
-        private System.Windows.Forms.ToolStripButton toolStripButton39;
-        private System.Windows.Forms.ToolStripButton toolStripButton40;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton12;
-        private System.Windows.Forms.ToolStripButton toolStripButton41;
-        private System.Windows.Forms.ToolStripButton toolStripButton42;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton11;
-        private System.Windows.Forms.ToolStripButton toolStripButton43;
-        private System.Windows.Forms.ToolStripButton toolStripButton44;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton10;
-        private System.Windows.Forms.ToolStripButton toolStripButton45;
-        private System.Windows.Forms.ToolStripButton toolStripButton46;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton18;
-        private System.Windows.Forms.ToolStripButton toolStripButton47;
-        private System.Windows.Forms.ToolStripButton toolStripButton30;
-        /// <summary>
-        /// Like the other Windows Forms timers, this ticks on the UI thread. A tick handler that
-        /// runs long delays the next tick and freezes the window meanwhile.
-        /// </summary>
-        private System.Windows.Forms.Timer timer_SendAll;
-        private System.Windows.Forms.PictureBox picDesigneFrame;
-        private System.Windows.Forms.Panel panelDesigneTotal;
-        private System.Windows.Forms.PictureBox pic_Ruler_Bottom;
-        private System.Windows.Forms.PictureBox pic_Ruler_inch;
-        private System.Windows.Forms.PictureBox pic_Ruler_cm;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip_RightClick;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Delete;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Copy;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_Paste;
-        private System.Windows.Forms.Button btn_Arrow_Down;
-        private System.Windows.Forms.Button btn_Arrow_Left;
-        private System.Windows.Forms.Button btn_Arrow_Right;
-        private System.Windows.Forms.Button btn_Arrow_Up;
-        private System.Windows.Forms.ToolStripButton toolStripButton49;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-        private System.Windows.Forms.ToolStripButton toolStripButton48;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
-        private System.Windows.Forms.GroupBox groupBox8;
-        private System.Windows.Forms.Panel panel_MainToolStrip;
-        private System.Windows.Forms.Panel panel_FuncToolStrip;
-        private System.Windows.Forms.Panel panel_EditTabControl;
-        /// <summary>
-        /// This is also a split button, so the main click and the dropdown items raise separate
-        /// events.
-        /// </summary>
-        private System.Windows.Forms.ToolStripSplitButton btnXHelp;
-        private System.Windows.Forms.ToolStripMenuItem فیلمهایآموزشیToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem دربارهماToolStripMenuItem;
-        private System.Windows.Forms.Button btnXAdminSettings;
-        private System.Windows.Forms.Label lblPixelCounter;
-        private System.Windows.Forms.CheckBox chkBoxPreview;
-        private System.Windows.Forms.Button btnXSendLCDData;
-        private System.Windows.Forms.CheckBox chkBoxConversePrint;
-        private System.Windows.Forms.Label lblFontInfo;
-        private System.Windows.Forms.Button btnChangeFont;
-        private System.Windows.Forms.Label label28;
-        private System.Windows.Forms.Label lblPulseWidth;
-        private System.Windows.Forms.NumericUpDown intInputPulseWidth;
-        private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.NumericUpDown intInputPauseTime;
-        private System.Windows.Forms.RadioButton rdbCH_B;
-        private System.Windows.Forms.RadioButton rdbCH_A;
-        private System.Windows.Forms.Panel panel_810_adminprop;
-        private System.Windows.Forms.Label label31;
-        private System.Windows.Forms.Label label30;
-        private System.Windows.Forms.Label lblMsgPerCartiridge;
-        private System.Windows.Forms.Label label32;
-        private System.Windows.Forms.Label label33;
-        private System.Windows.Forms.GroupBox groupBox_PixelCounter;
-        private System.Windows.Forms.CheckBox chkBoxShaftEncoder;
-        private System.Windows.Forms.TextBox txtVoltage;
-        private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.CheckBox chkboxShowgrid;
+        void GetAllFontNames_Size()
+        {
+            InstalledFontCollection allFonts = new InstalledFontCollection();
+            cmbAllFontName.Items.Clear();
+            foreach (FontFamily f in allFonts.Families)
+            {
+                cmbAllFontName.Items.Add(f.Name);
+            }
+            // SelectedIndex = 0 throws ArgumentOutOfRangeException if no font families are
+            // installed.
+            cmbAllFontName.SelectedIndex = 0;
+            cmbAllFontSize.Items.Clear();
+            cmbAllFontSize.Items.AddRange(new object[] {
+            8,
+            9,
+            10,
+            12,
+            14,
+            16,
+            18,
+            20,
+            22,
+            24,
+            26,
+            28,
+            36,
+            48,
+            72,
+            86,
+            95,
+            110,
+            120,
+            130});
+            cmbAllFontSize.SelectedIndex = 0;
+        }
+        void ShowpicDesigneFrame()
+        {
+
+            picDesigneFrame.Width = MAX_VALID_COL;
+            // 2 px taller than the picture area.
+            picDesigneFrame.Height = MaxPicHeight + 2;
+            pic_Ruler_Bottom.Width = MAX_VALID_COL;
+            panelEx_Edit.Height = 180;
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720))
+            {
+                panelDesigne.Height = 187;
+            }
+            else
+            {
+                panelDesigne.Height = 210;
+            }
+            lblInterfaceName.Top = panelDesigneTotal.Height - lblInterfaceName.Height - 5;
+            lblInterfaceName.Left = (panelDesigneTotal.Width - lblInterfaceName.Width) / 2;
+            // The bottom ruler sits 1 px under the frame, so it must follow the frame height set
+            // above.
+            pic_Ruler_Bottom.Top = picDesigneFrame.Bottom + 1;
+            picDesigneFrame.BackColor = System.Drawing.Color.AliceBlue;
+
+        }
+
+        void DeselectAllObjects()
+        {
+            for (int i = 0; i < clsGlobalVar.SAObjects.Count; i++)
+            {
+                clsGlobalVar.SAObjects[i].DeselectObject();
+            }
+            // With nothing selected there is nothing to copy.
+            btnXCopyItem.Enabled = false;
+        }
+
+        private void picDesigneFrame_MouseUp(object sender, MouseEventArgs e)
+        {
+            for (int i = 0; i < clsGlobalVar.SAObjects.Count; i++)
+            {
+                clsGlobalVar.SAObjects[i].MouseUpEvent(e);
+            }
+            RefreshDesigne();
+        }
+
+        private void picDesigneFrame_MouseMove(object sender, MouseEventArgs e)
+        {
+            // Moves at negative coordinates and moves with no button held are ignored, so hovering
+            // never drags.
+            if ((e.X < 0) || (e.Y < 0))
+                return;
+            if (e.Button == System.Windows.Forms.MouseButtons.None)
+                return;
+            // Stops at the first object that reports handling the move, so one drag moves one
+            // object.
+            for (int i = 0; i < clsGlobalVar.SAObjects.Count; i++)
+            {
+                if (clsGlobalVar.SAObjects[i].MouseMoveEvent(e) == true)
+                    break;
+            }
+            RefreshDesigne();
+        }
+
+        private void picDesigneFrame_MouseDown(object sender, MouseEventArgs e)
+        {
+            int i;
+            bool Break1 = false;
+            DeselectAllObjects();
+
+            InitTopLayer(cmbBoxAllItems.SelectedIndex);
+            contextMenuStrip_RightClick.Items[0].Enabled = true;
+            // The first pass gives top-layer objects priority and does not break, so every
+            // top-layer object under the point gets the left-button down event.
+            for (i = 0; i < clsGlobalVar.SAObjects.Count; i++)
+            {
+                if ((clsGlobalVar.SAObjects[i].TopLayer == true) &&
+                    (clsGlobalVar.SAObjects[i].Check_InPosition(e.Location) == true))
+                {
+                    if (e.Button == System.Windows.Forms.MouseButtons.Right)
+                    {
+                        contextMenuStrip_RightClick.Show((Control)picDesigneFrame, e.Location);
+                    }
+                    if (e.Button == System.Windows.Forms.MouseButtons.Left)
+                    {
+                        clsGlobalVar.SAObjects[i].MouseDownEvent(e);
+                        Break1 = true;
+                    }
+                }
+            }
+            // Only when no top-layer object took a left click are all objects tried, stopping at
+            // the first whose MouseDownEvent returns true.
+            if (Break1 == false)
+            {
+                for (i = 0; i < clsGlobalVar.SAObjects.Count; i++)
+                {
+                    if (clsGlobalVar.SAObjects[i].Check_InPosition(e.Location) == true)
+                    {
+                            if ((e.Button == System.Windows.Forms.MouseButtons.Left) && (clsGlobalVar.SAObjects[i].MouseDownEvent(e) == true))
+                            {
+                                break;
+                            }
+                            if (e.Button == System.Windows.Forms.MouseButtons.Right)
+                            {
+                                contextMenuStrip_RightClick.Show((Control)picDesigneFrame, e.Location); 
+                                break;
+                            }
+                        
+                    }
+                }
+            }
+            RefreshDesigne();
+
+            // CurrentObject is read after the handlers above, so context items 0 and 1 stay
+            // enabled only while an object is current.
+            if (clsGlobalVar.CurrentObject == null)
+            {
+                contextMenuStrip_RightClick.Items[0].Enabled = false;
+                contextMenuStrip_RightClick.Items[1].Enabled = false;
+                if (e.Button == System.Windows.Forms.MouseButtons.Right)
+                {
+                    contextMenuStrip_RightClick.Show((Control)picDesigneFrame, e.Location);
+                }
+                HideAllEditItems();
+            }
+            else
+            {
+                LoadSelectedObject_Info();
+                contextMenuStrip_RightClick.Items[1].Enabled = true;
+            }
+        }
+
+        void ShowAllGrid(Graphics g)
+        {
+            if (ShowGrid == false)
+                return;
+            int i;
+            int MAX_I;
+            int MAX_J;
+            double Sep;
+            if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710) ||
+                (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720))
+            {
+                // Grid pitch is 64/9 px on SA710/SA720. A 28450 px frame gives (int)(28450 /
+                // 7.111) + 1 = 4001 vertical lines; a 130 px frame gives 19 horizontal lines.
+                Sep = 7.111111111111111;
+
+                MAX_I = ((int)(picDesigneFrame.Width / Sep) + 1);
+                MAX_J = ((int)(picDesigneFrame.Height / Sep) + 1);
+                for (i = 0; i < MAX_I; i++)
+                {
+                    g.DrawLine(System.Drawing.Pens.SkyBlue, (float)(i * Sep), 0, (float)(i * Sep), picDesigneFrame.Height);
+                }
+                for (i = 0; i < MAX_J; i++)
+                {
+                    g.DrawLine(System.Drawing.Pens.SkyBlue, 0, (float)(i * Sep), picDesigneFrame.Width, (float)(i * Sep));
+                }
+            }
+            else
+            {
+                // 12 px pitch on the other models. A 20000 px frame gives 1666 + 1 = 1667 vertical
+                // lines.
+                Sep = (6 * 2);
+                MAX_I = ((int)(picDesigneFrame.Width / Sep) + 1);
+                MAX_J = ((int)(picDesigneFrame.Height / Sep) + 1);
+                for (i = 0; i < MAX_I; i++)
+                {
+                    g.DrawLine(System.Drawing.Pens.SkyBlue, (float)(i * Sep), 0, (float)(i * Sep), picDesigneFrame.Height);
+                }
+                for (i = 0; i < MAX_J; i++)
+                {
+                    g.DrawLine(System.Drawing.Pens.SkyBlue, 0, (float)(i * Sep), picDesigneFrame.Width, (float)(i * Sep));
+                }
+            }
+        }
+        private void picDesigneFrame_Paint(object sender, PaintEventArgs e)
+        {
+            // The grid is drawn first so objects paint over it.
+            ShowAllGrid(e.Graphics);
+            RefreshAllObjects(e.Graphics);
+        }
+
+        void FillcmbBoxAllItems()
+        {
+            string[] TmpName;
+            byte ii;
+            int i;
+            clsSAObject tmp;
+            if (clsGlobalVar.System_Language == SA_Language.SA_PERSIAN)
+            {
+                TmpName = new string[] { "متن", "ساعت اتوماتیک", "تاریخ اتوماتیک", "شمارنده", "بارکد", "متن نقطه ای", "تصویر", "شیفت کاری", "عدد متغیر" };
+            }
+            else
+            {
+                TmpName = new string[] { "Text", "Automatic Time", "Automatic Date", "Counter", "Barcode", "Dot Text", "Picture", "WorkShift", "Var Digit" };
+            }
+            cmbBoxAllItems.Items.Clear();
+            ii = 0;
+            cnt_txt = 0;
+            cnt_time = 0;
+            cnt_date = 0;
+            cnt_counter = 0;
+            cnt_barcode = 0;
+            cnt_dot_txt = 0;
+            cnt_pic = 0;
+            cnt_wshift = 0;
+            cnt_vdigit = 0;
+            // Each entry is numbered by its position within its own type, e.g. the third counter
+            // becomes "(3) Counter". The add buttons turn off once a type reaches its cap: 8
+            // dates, 4 times, 7 counters, 7 variable digits, 4 shifts.
+            for (i = 0; i < clsGlobalVar.SAObjects.Count; i++)
+            {
+                tmp = clsGlobalVar.SAObjects[i];
+                // Hidden objects get no entry, so a combo index lines up with an SAObjects index
+                // only while every object is visible.
+                if (tmp.visible == true)
+                {
+
+                    if (tmp.type == SA_ObjType.SA_OBJ_AutoDate)
+                    {
+                        cnt_date++;
+                        ii = cnt_date;
+                        if (cnt_date >= 8)
+                        {
+                            btnXAddAutoDate.Enabled = false;
+                        }
+                        else
+                        {
+                            btnXAddAutoDate.Enabled = (true);
+                        }
+                    }
+                    if (tmp.type == SA_ObjType.SA_OBJ_AutoTime)
+                    {
+                        cnt_time++;
+                        ii = cnt_time;
+                        if (cnt_time >= 4)
+                        {
+                            btnXAddAutoTime.Enabled = false;
+                        }
+                        else
+                        {
+                            btnXAddAutoTime.Enabled = (true);
+                        }
+                    }
+                    if (tmp.type == SA_ObjType.SA_OBJ_Counter)
+                    {
+                        cnt_counter++;
+                        ii = cnt_counter;
+                        if (cnt_counter >= 7)
+                        {
+                            btnXAddCounter.Enabled = false;
+                        }
+                        else
+                        {
+                            btnXAddCounter.Enabled = (true);
+                        }
+                    }
+                    if (tmp.type == SA_ObjType.SA_OBJ_VarDigit)
+                    {
+                        cnt_vdigit++;
+                        ii = cnt_vdigit;
+                        if (cnt_vdigit >= 7)
+                        {
+                            btnXAddVarDigit.Enabled = false;
+                        }
+                        else
+                        {
+                            btnXAddVarDigit.Enabled = (true);
+                        }
+                    }
+                    if (tmp.type == SA_ObjType.SA_OBJ_WorkShift)
+                    {
+                        cnt_wshift++;
+                        ii = cnt_wshift;
+                        if (cnt_wshift >= 4)
+                        {
+                            btnXAddWorkShift.Enabled = false;
+                        }
+                        else
+                        {
+                            btnXAddWorkShift.Enabled = (true);
+                        }
+                    }
+                    if (tmp.type == SA_ObjType.SA_OBJ_Barcode)
+                    {
+                        cnt_barcode++;
+                        ii = cnt_barcode;
+
+                    }
+                    if (tmp.type == SA_ObjType.SA_OBJ_DotText)
+                    {
+                        cnt_dot_txt++;
+                        ii = cnt_dot_txt;
+                    }
+                    if (tmp.type == SA_ObjType.SA_OBJ_Picture)
+                    {
+                        cnt_pic++;
+                        ii = cnt_pic;
+                    }
+                    if (tmp.type == SA_ObjType.SA_OBJ_StaticText)
+                    {
+                        cnt_txt++;
+                        ii = cnt_txt;
+                    }
+                    // Names are picked by (int)type - 1, so SA_ObjType values must start at 1 and
+                    // follow the order of both name arrays: Text, AutoTime, AutoDate, Counter,
+                    // Barcode, DotText, Picture, WorkShift, VarDigit.
+                    cmbBoxAllItems.Items.Add("  (" + ii.ToString() + ")  " + TmpName[(int)(tmp.type) - 1]);
+                }
+            }
+        }
+
+        void RefreshAllObjects(Graphics g)
+        {
+            int i;
+            clsSAObject tmp;
+            // LastCol is the rightmost edge of any visible object plus 2 px. At 0.14 mm per pixel,
+            // 500 px shows as 70 mm.
+            LastCol = 0;
+            for (i = 0; i < clsGlobalVar.SAObjects.Count; i++)
+            {
+                tmp = clsGlobalVar.SAObjects[i];
+                if (tmp.visible == true)
+                {
+                    tmp.Refresh(g);
+                    if (tmp.BMap.Width + tmp.StartPoint.X > LastCol)
+                    {
+                        LastCol = tmp.BMap.Width + tmp.StartPoint.X;
+
+                    }
+                }
+            }
+            LastCol += 2;
+            if (ShowGrid)
+                g.DrawLine(System.Drawing.Pens.Red, LastCol, 0, LastCol, MaxPicHeight);
+            lblXMaxX.Text = "(" + LastCol.ToString() + ") pixel ≈ " +
+                "(" + ((int)(LastCol * 0.14)).ToString() + ")" + " mm";
+        }
+        int SearchIncmbAllFontName(string src)
+        {
+            int i;
+            string TestData;
+            // Exact, case-sensitive match against the listed family names; returns -1 when the
+            // font is not installed.
+            for (i = 0; i < cmbAllFontName.Items.Count; i++)
+            {
+                TestData = cmbAllFontName.Items[i].ToString();
+                if (src == TestData)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+        void LoadRotateInfo(clsSAObject tmp)
+        {
+            // The Tag holds "0".."4" for the five supported rotations. Any other RotateFlipType
+            // leaves the button as it was.
+            if (tmp.Rotate == RotateFlipType.RotateNoneFlipNone)
+            {
+                this.btnMenuRotateText.Tag = "0";
+                this.btnMenuRotateText.Image = global::DralaRa.Properties.Resources.test1;
+            }
+            if (tmp.Rotate == RotateFlipType.Rotate180FlipX)
+            {
+                this.btnMenuRotateText.Tag = "1";
+                this.btnMenuRotateText.Image = global::DralaRa.Properties.Resources.test4;
+            }
+            if (tmp.Rotate == RotateFlipType.Rotate90FlipNone)
+            {
+                this.btnMenuRotateText.Tag = "2";
+                this.btnMenuRotateText.Image = global::DralaRa.Properties.Resources.test2;
+            }
+            if (tmp.Rotate == RotateFlipType.Rotate270FlipNone)
+            {
+                this.btnMenuRotateText.Tag = "3";
+                this.btnMenuRotateText.Image = global::DralaRa.Properties.Resources.test3;
+            }
+            if (tmp.Rotate == RotateFlipType.Rotate180FlipNone)
+            {
+                this.btnMenuRotateText.Tag = "4";
+                this.btnMenuRotateText.Image = global::DralaRa.Properties.Resources.test5;
+            }
+        }
+        void LoadDigitFAEN(clsSAObject tmp)
+        {
+            if (tmp.Digit_Fa)
+            {
+                rdbBtnDigitFarsi.Checked = true;
+            }
+            else
+            {
+                rdbBtnDigitEnglish.Checked = true;
+            }
+        }
+
+
     }
+
 }
