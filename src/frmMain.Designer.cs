@@ -485,7 +485,7 @@ namespace DralaRa
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new System.Drawing.Size(89, 44);
             this.toolStripMenuItem1.Tag = "0";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.RetateMenuItems_Click);
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.RotateMenuItems_Click);
             // 
             // toolStripMenuItem4
             // 
@@ -494,7 +494,7 @@ namespace DralaRa
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Size = new System.Drawing.Size(89, 44);
             this.toolStripMenuItem4.Tag = "1";
-            this.toolStripMenuItem4.Click += new System.EventHandler(this.RetateMenuItems_Click);
+            this.toolStripMenuItem4.Click += new System.EventHandler(this.RotateMenuItems_Click);
             // 
             // toolStripMenuItem2
             // 
@@ -503,7 +503,7 @@ namespace DralaRa
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Size = new System.Drawing.Size(89, 44);
             this.toolStripMenuItem2.Tag = "2";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.RetateMenuItems_Click);
+            this.toolStripMenuItem2.Click += new System.EventHandler(this.RotateMenuItems_Click);
             // 
             // toolStripMenuItem5
             // 
@@ -512,7 +512,7 @@ namespace DralaRa
             this.toolStripMenuItem5.Name = "toolStripMenuItem5";
             this.toolStripMenuItem5.Size = new System.Drawing.Size(89, 44);
             this.toolStripMenuItem5.Tag = "3";
-            this.toolStripMenuItem5.Click += new System.EventHandler(this.RetateMenuItems_Click);
+            this.toolStripMenuItem5.Click += new System.EventHandler(this.RotateMenuItems_Click);
             // 
             // toolStripMenuItem3
             // 
@@ -521,7 +521,7 @@ namespace DralaRa
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             this.toolStripMenuItem3.Size = new System.Drawing.Size(89, 44);
             this.toolStripMenuItem3.Tag = "4";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.RetateMenuItems_Click);
+            this.toolStripMenuItem3.Click += new System.EventHandler(this.RotateMenuItems_Click);
             // 
             // btnItem_Underline
             // 
@@ -1672,7 +1672,7 @@ namespace DralaRa
             this.txtVoltage.Name = "txtVoltage";
             this.txtVoltage.Size = new System.Drawing.Size(61, 26);
             this.txtVoltage.TabIndex = 78;
-            this.txtVoltage.TextChanged += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.txtVoltage.TextChanged += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // label26
             // 
@@ -1733,7 +1733,7 @@ namespace DralaRa
             0,
             0,
             0});
-            this.intInputPulseWidth.ValueChanged += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.intInputPulseWidth.ValueChanged += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // intInputPauseTime
             // 
@@ -1756,7 +1756,7 @@ namespace DralaRa
             0,
             0,
             0});
-            this.intInputPauseTime.ValueChanged += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.intInputPauseTime.ValueChanged += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // lblPulseWidth
             // 
@@ -1796,7 +1796,7 @@ namespace DralaRa
             0,
             0,
             0});
-            this.intInputPrintWidth.ValueChanged += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.intInputPrintWidth.ValueChanged += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // intInputPrintSpace
             // 
@@ -1814,7 +1814,7 @@ namespace DralaRa
             0,
             0,
             0});
-            this.intInputPrintSpace.ValueChanged += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.intInputPrintSpace.ValueChanged += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // lblMinPrintGap
             // 
@@ -1862,7 +1862,7 @@ namespace DralaRa
             0,
             0,
             0});
-            this.intInputPrintDelay.ValueChanged += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.intInputPrintDelay.ValueChanged += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // chkBoxConstantPrint
             // 
@@ -1874,7 +1874,7 @@ namespace DralaRa
             this.chkBoxConstantPrint.TabIndex = 20;
             this.chkBoxConstantPrint.Text = "چاپ ثابت";
             this.chkBoxConstantPrint.UseVisualStyleBackColor = true;
-            this.chkBoxConstantPrint.Click += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.chkBoxConstantPrint.Click += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // groupBox2
             // 
@@ -1896,7 +1896,7 @@ namespace DralaRa
             this.rdbBtnRightToLeft.TabIndex = 3;
             this.rdbBtnRightToLeft.Text = "راست به چپ";
             this.rdbBtnRightToLeft.UseVisualStyleBackColor = true;
-            this.rdbBtnRightToLeft.Click += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.rdbBtnRightToLeft.Click += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // rdbBtnLeftToRight
             // 
@@ -1910,7 +1910,7 @@ namespace DralaRa
             this.rdbBtnLeftToRight.TabStop = true;
             this.rdbBtnLeftToRight.Text = "چپ به راست";
             this.rdbBtnLeftToRight.UseVisualStyleBackColor = true;
-            this.rdbBtnLeftToRight.Click += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.rdbBtnLeftToRight.Click += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // groupBox1
             // 
@@ -1936,7 +1936,7 @@ namespace DralaRa
             this.rdbCH_B.TabIndex = 24;
             this.rdbCH_B.Text = "B کانال";
             this.rdbCH_B.UseVisualStyleBackColor = true;
-            this.rdbCH_B.Click += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.rdbCH_B.Click += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // rdbCH_A
             // 
@@ -1950,7 +1950,7 @@ namespace DralaRa
             this.rdbCH_A.TabStop = true;
             this.rdbCH_A.Text = "A کانال";
             this.rdbCH_A.UseVisualStyleBackColor = true;
-            this.rdbCH_A.Click += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.rdbCH_A.Click += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // lblConSpace
             // 
@@ -1977,7 +1977,7 @@ namespace DralaRa
             0,
             0,
             0});
-            this.intInputContinusSpace.ValueChanged += new System.EventHandler(this.ChangeProperties_ckeck);
+            this.intInputContinusSpace.ValueChanged += new System.EventHandler(this.ChangeProperties_Check);
             // 
             // chkBoxContinusPrint
             // 

@@ -203,7 +203,7 @@ namespace DralaRa
 		{
 			contextMenuStrip_Rotate.Show(btnMenuRotateDot, new Point(0, 45));
 		}
-		private void RetateMenuItems_Click(object sender, EventArgs e)
+		private void RotateMenuItems_Click(object sender, EventArgs e)
 		{
 			ToolStripMenuItem t = (ToolStripMenuItem) sender;
 			int rt = Convert.ToInt16(t.Tag);
@@ -482,7 +482,7 @@ namespace DralaRa
 				System.Windows.Forms.Application.Restart();
 			}
 		}
-		private void ChangeProperties_ckeck(object sender, EventArgs e)
+		private void ChangeProperties_Check(object sender, EventArgs e)
 		{
 			clsGlobalVar.FileChanged = true;
 		}
@@ -592,11 +592,11 @@ namespace DralaRa
 		}
 		private void chkBoxShaftEncoder_CheckedChanged(object sender, EventArgs e)
 		{
-			ChangeProperties_ckeck(sender, e);
+			ChangeProperties_Check(sender, e);
 		}
 		private void chkBoxConversePrint_CheckedChanged(object sender, EventArgs e)
 		{
-			ChangeProperties_ckeck(sender, e);
+			ChangeProperties_Check(sender, e);
 		}
 
 		private void btnChangeFont_Click(object sender, EventArgs e)

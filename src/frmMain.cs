@@ -175,7 +175,7 @@ namespace DralaRa
             SearchContextMenuStrip_TextChange();
 
 
-            ChangeLanuage_PositionControls();
+            ChangeLanguage_PositionControls();
             lblInterfaceName.BringToFront();
             if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA710) ||
                 (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720))
@@ -246,7 +246,7 @@ namespace DralaRa
         {
             AllBtnToolStrip.Add(tmp.Items);
         }
-        void ChangeLanuage_PositionControls()
+        void ChangeLanguage_PositionControls()
         {
             if (clsGlobalVar.System_Language == SA_Language.SA_ENGLISH)
             {

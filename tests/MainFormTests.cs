@@ -107,7 +107,7 @@ namespace DralaRa.Tests
             Assert.Equal(new Point(moved.X + 1, moved.Y - 1), o.StartPoint);
 
             Size flat = o.BMap.Size;
-            Call(main, "RetateMenuItems_Click", Get<ToolStripMenuItem>(main, "toolStripMenuItem2"), EventArgs.Empty);
+            Call(main, "RotateMenuItems_Click", Get<ToolStripMenuItem>(main, "toolStripMenuItem2"), EventArgs.Empty);
             Click(main, "btnXEditOk_Click");
             Assert.Equal(RotateFlipType.Rotate90FlipNone, o.Rotate);
             Assert.True(o.BMap.Height > flat.Height && o.BMap.Width < flat.Width);
