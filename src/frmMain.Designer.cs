@@ -175,15 +175,15 @@ namespace DralaRa
             this.toolStripButton6 = new System.Windows.Forms.ToolStripButton();
             this.btnXCopyItem = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton21 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton5 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator13 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton22 = new System.Windows.Forms.ToolStripButton();
             this.btnXPasteItem = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton23 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton4 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton24 = new System.Windows.Forms.ToolStripButton();
             this.btnXSendToPrinter = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton25 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton3 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator11 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton26 = new System.Windows.Forms.ToolStripButton();
             this.btnXSendToSDRAM = new System.Windows.Forms.ToolStripSplitButton();
             this.ToolStripMenuItem_sendall = new System.Windows.Forms.ToolStripMenuItem();
@@ -194,7 +194,7 @@ namespace DralaRa
             this.فیلمهایآموزشیToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.دربارهماToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButton28 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator10 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton29 = new System.Windows.Forms.ToolStripButton();
             this.btnXExit = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton48 = new System.Windows.Forms.ToolStripButton();
@@ -248,35 +248,35 @@ namespace DralaRa
             this.toolStripButton31 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddText = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton32 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton16 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator20 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton33 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddDotText = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton34 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton15 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator19 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton35 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddPicture = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton36 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton14 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator18 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton37 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddAutoDate = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton38 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton13 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator17 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton39 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddAutoTime = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton40 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton12 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator16 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton41 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddWorkShift = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton42 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton11 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator15 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton43 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddBarcode = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton44 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton10 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator14 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton45 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddCounter = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton46 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton18 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator21 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton47 = new System.Windows.Forms.ToolStripButton();
             this.btnXAddVarDigit = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton49 = new System.Windows.Forms.ToolStripButton();
@@ -2124,15 +2124,15 @@ namespace DralaRa
             this.toolStripButton6,
             this.btnXCopyItem,
             this.toolStripButton21,
-            this.toolStripButton5,
+            this.toolStripSeparator13,
             this.toolStripButton22,
             this.btnXPasteItem,
             this.toolStripButton23,
-            this.toolStripButton4,
+            this.toolStripSeparator12,
             this.toolStripButton24,
             this.btnXSendToPrinter,
             this.toolStripButton25,
-            this.toolStripButton3,
+            this.toolStripSeparator11,
             this.toolStripButton26,
             this.btnXSendToSDRAM,
             this.toolStripButton27,
@@ -2140,7 +2140,7 @@ namespace DralaRa
             this.toolStripButton2,
             this.btnXHelp,
             this.toolStripButton28,
-            this.toolStripButton1,
+            this.toolStripSeparator10,
             this.toolStripButton29,
             this.btnXExit,
             this.toolStripButton48,
@@ -2330,10 +2330,10 @@ namespace DralaRa
             this.toolStripButton21.Name = "toolStripButton21";
             this.toolStripButton21.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton5
+            // toolStripSeparator13
             // 
-            this.toolStripButton5.Name = "toolStripButton5";
-            this.toolStripButton5.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator13.Name = "toolStripSeparator13";
+            this.toolStripSeparator13.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton22
             // 
@@ -2368,10 +2368,10 @@ namespace DralaRa
             this.toolStripButton23.Name = "toolStripButton23";
             this.toolStripButton23.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton4
+            // toolStripSeparator12
             // 
-            this.toolStripButton4.Name = "toolStripButton4";
-            this.toolStripButton4.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator12.Name = "toolStripSeparator12";
+            this.toolStripSeparator12.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton24
             // 
@@ -2406,10 +2406,10 @@ namespace DralaRa
             this.toolStripButton25.Name = "toolStripButton25";
             this.toolStripButton25.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton3
+            // toolStripSeparator11
             // 
-            this.toolStripButton3.Name = "toolStripButton3";
-            this.toolStripButton3.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator11.Name = "toolStripSeparator11";
+            this.toolStripSeparator11.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton26
             // 
@@ -2510,11 +2510,11 @@ namespace DralaRa
             this.toolStripButton28.Size = new System.Drawing.Size(10, 51);
             this.toolStripButton28.Visible = false;
             // 
-            // toolStripButton1
+            // toolStripSeparator10
             // 
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(6, 58);
-            this.toolStripButton1.Visible = false;
+            this.toolStripSeparator10.Name = "toolStripSeparator10";
+            this.toolStripSeparator10.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator10.Visible = false;
             // 
             // toolStripButton29
             // 
@@ -3075,35 +3075,35 @@ namespace DralaRa
             this.toolStripButton31,
             this.btnXAddText,
             this.toolStripButton32,
-            this.toolStripButton16,
+            this.toolStripSeparator20,
             this.toolStripButton33,
             this.btnXAddDotText,
             this.toolStripButton34,
-            this.toolStripButton15,
+            this.toolStripSeparator19,
             this.toolStripButton35,
             this.btnXAddPicture,
             this.toolStripButton36,
-            this.toolStripButton14,
+            this.toolStripSeparator18,
             this.toolStripButton37,
             this.btnXAddAutoDate,
             this.toolStripButton38,
-            this.toolStripButton13,
+            this.toolStripSeparator17,
             this.toolStripButton39,
             this.btnXAddAutoTime,
             this.toolStripButton40,
-            this.toolStripButton12,
+            this.toolStripSeparator16,
             this.toolStripButton41,
             this.btnXAddWorkShift,
             this.toolStripButton42,
-            this.toolStripButton11,
+            this.toolStripSeparator15,
             this.toolStripButton43,
             this.btnXAddBarcode,
             this.toolStripButton44,
-            this.toolStripButton10,
+            this.toolStripSeparator14,
             this.toolStripButton45,
             this.btnXAddCounter,
             this.toolStripButton46,
-            this.toolStripButton18,
+            this.toolStripSeparator21,
             this.toolStripButton47,
             this.btnXAddVarDigit,
             this.toolStripButton49,
@@ -3150,10 +3150,10 @@ namespace DralaRa
             this.toolStripButton32.Name = "toolStripButton32";
             this.toolStripButton32.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton16
+            // toolStripSeparator20
             // 
-            this.toolStripButton16.Name = "toolStripButton16";
-            this.toolStripButton16.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator20.Name = "toolStripSeparator20";
+            this.toolStripSeparator20.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton33
             // 
@@ -3187,10 +3187,10 @@ namespace DralaRa
             this.toolStripButton34.Name = "toolStripButton34";
             this.toolStripButton34.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton15
+            // toolStripSeparator19
             // 
-            this.toolStripButton15.Name = "toolStripButton15";
-            this.toolStripButton15.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator19.Name = "toolStripSeparator19";
+            this.toolStripSeparator19.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton35
             // 
@@ -3224,10 +3224,10 @@ namespace DralaRa
             this.toolStripButton36.Name = "toolStripButton36";
             this.toolStripButton36.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton14
+            // toolStripSeparator18
             // 
-            this.toolStripButton14.Name = "toolStripButton14";
-            this.toolStripButton14.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator18.Name = "toolStripSeparator18";
+            this.toolStripSeparator18.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton37
             // 
@@ -3261,10 +3261,10 @@ namespace DralaRa
             this.toolStripButton38.Name = "toolStripButton38";
             this.toolStripButton38.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton13
+            // toolStripSeparator17
             // 
-            this.toolStripButton13.Name = "toolStripButton13";
-            this.toolStripButton13.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator17.Name = "toolStripSeparator17";
+            this.toolStripSeparator17.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton39
             // 
@@ -3298,10 +3298,10 @@ namespace DralaRa
             this.toolStripButton40.Name = "toolStripButton40";
             this.toolStripButton40.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton12
+            // toolStripSeparator16
             // 
-            this.toolStripButton12.Name = "toolStripButton12";
-            this.toolStripButton12.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator16.Name = "toolStripSeparator16";
+            this.toolStripSeparator16.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton41
             // 
@@ -3335,10 +3335,10 @@ namespace DralaRa
             this.toolStripButton42.Name = "toolStripButton42";
             this.toolStripButton42.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton11
+            // toolStripSeparator15
             // 
-            this.toolStripButton11.Name = "toolStripButton11";
-            this.toolStripButton11.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator15.Name = "toolStripSeparator15";
+            this.toolStripSeparator15.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton43
             // 
@@ -3372,10 +3372,10 @@ namespace DralaRa
             this.toolStripButton44.Name = "toolStripButton44";
             this.toolStripButton44.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton10
+            // toolStripSeparator14
             // 
-            this.toolStripButton10.Name = "toolStripButton10";
-            this.toolStripButton10.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator14.Name = "toolStripSeparator14";
+            this.toolStripSeparator14.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton45
             // 
@@ -3409,10 +3409,10 @@ namespace DralaRa
             this.toolStripButton46.Name = "toolStripButton46";
             this.toolStripButton46.Size = new System.Drawing.Size(10, 51);
             // 
-            // toolStripButton18
+            // toolStripSeparator21
             // 
-            this.toolStripButton18.Name = "toolStripButton18";
-            this.toolStripButton18.Size = new System.Drawing.Size(6, 58);
+            this.toolStripSeparator21.Name = "toolStripSeparator21";
+            this.toolStripSeparator21.Size = new System.Drawing.Size(6, 58);
             // 
             // toolStripButton47
             // 
