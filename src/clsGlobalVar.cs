@@ -39,8 +39,8 @@ namespace DralaRa
         // Answers of the dialogs.
         public static string DrvName;
         public static string Enter_password;
-        public static string TEMP;
-        public static string text1, text2, text3;
+        public static string SysID;
+        public static string InkSerial1, InkSerial2, InkSerial3;
         public static bool send_via_serialport;
 
         public static bool _send_all;

@@ -525,7 +525,7 @@ namespace DralaRa
             this.SaveFontInfo(tmp);
             // Keep the previous type index so it can be restored if the new type cannot encode the
             // entered data.
-            int t = tmp.Barcode.btype_idx;
+            int old_idx = tmp.Barcode.btype_idx;
             tmp.Barcode.text = tmp.ObjectText;
             tmp.Barcode.btype_idx = cmbBoxBarcodeType.SelectedIndex;
 
@@ -545,7 +545,7 @@ namespace DralaRa
             if (!tmp.CreateBarcode())
             {
                 tmp.Barcode.text = tmp.ObjectText;
-                cmbBoxBarcodeType.SelectedIndex = t;
+                cmbBoxBarcodeType.SelectedIndex = old_idx;
                 tmp.Barcode.btype_idx = cmbBoxBarcodeType.SelectedIndex;
 
                 tmp.Barcode.RetIndexBarcodeType();

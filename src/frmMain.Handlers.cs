@@ -18,21 +18,21 @@ namespace DralaRa
 		{
 			DeselectAllObjects();
 			HideAllEditItems();
-			clsGlobalVar.text1 = null;
-			clsGlobalVar.text2 = null;
-			clsGlobalVar.text3 = null;
+			clsGlobalVar.InkSerial1 = null;
+			clsGlobalVar.InkSerial2 = null;
+			clsGlobalVar.InkSerial3 = null;
 			frmSendViaSerial obj = new frmSendViaSerial();
 			obj.ShowDialog();
 			obj.Dispose();
-			if(clsGlobalVar.text1 == null || clsGlobalVar.text2 == null || clsGlobalVar.text3 == null) return;
+			if(clsGlobalVar.InkSerial1 == null || clsGlobalVar.InkSerial2 == null || clsGlobalVar.InkSerial3 == null) return;
 			
 			frmSendWay obj2 = new frmSendWay();
 			obj2.ShowDialog();
 			if(clsGlobalVar.send_via_serialport == true) SendData();
 			else
 			{
-				string msg_name = clsGlobalVar.text1 + clsGlobalVar.text2 + clsGlobalVar.text3;
-				SendDataToMicroSD(true, msg_name);
+				string serial = clsGlobalVar.InkSerial1 + clsGlobalVar.InkSerial2 + clsGlobalVar.InkSerial3;
+				SendDataToMicroSD(true, serial);
 			}
 		}
 		private void SendData()
@@ -40,9 +40,9 @@ namespace DralaRa
 			tabControl_Main.SelectedTab = this.tabPage_Setting;
 
 			SendBuffer = new byte[100];
-			for(byte i=0; i<5; i++) SendBuffer[i] = (byte)clsGlobalVar.text1[i];
-			for(byte i=0; i<5; i++) SendBuffer[5+i] = (byte)clsGlobalVar.text2[i];
-			for(byte i=0; i<5; i++) SendBuffer[10+i] = (byte)clsGlobalVar.text3[i];
+			for(byte i=0; i<5; i++) SendBuffer[i] = (byte)clsGlobalVar.InkSerial1[i];
+			for(byte i=0; i<5; i++) SendBuffer[5+i] = (byte)clsGlobalVar.InkSerial2[i];
+			for(byte i=0; i<5; i++) SendBuffer[10+i] = (byte)clsGlobalVar.InkSerial3[i];
 
 			if(clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800 || clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720)
 			{
@@ -85,19 +85,19 @@ namespace DralaRa
 			{
 				if(e.KeyCode == Keys.S)
 				{
-					clsGlobalVar.TEMP = null;
+					clsGlobalVar.SysID = null;
 					frmSYS_ID obj = new frmSYS_ID();
 					obj.ShowDialog();
 					obj.Dispose();
-					if(clsGlobalVar.TEMP != null)
+					if(clsGlobalVar.SysID != null)
 					{
-						string temp = clsGlobalVar.TEMP;
+						string sys_id = clsGlobalVar.SysID;
 						if(clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800 || clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720)
 						{
 							SendHdrData[0] = 0x82;
 							SendHdrData[1] = 0x0E;
 							SendHdrData[2] = 0x00;
-							for(byte i=0; i<14; i++) SendBuffer[i] = (byte)temp[i];
+							for(byte i=0; i<14; i++) SendBuffer[i] = (byte)sys_id[i];
 							XOR_Data = 0;
 							for(byte i=0; i<14; i++) XOR_Data ^= SendBuffer[i];
 							SendHdrData[3] = XOR_Data;
@@ -115,7 +115,7 @@ namespace DralaRa
 							SendHdrData[SendHdrData_Cnt++] = 0x00;
 							SendHdrData[SendHdrData_Cnt++] = 0x00;
 							SendHdrData[SendHdrData_Cnt++] = 0x00;
-							for(byte i=0; i<14; i++) SendBuffer[i] = (byte)temp[i];
+							for(byte i=0; i<14; i++) SendBuffer[i] = (byte)sys_id[i];
 							XOR_Data = 0;
 							for(byte i=0; i<14; i++) XOR_Data ^= SendBuffer[i];
 							SendHdrData[SendHdrData_Cnt-1] = XOR_Data;

@@ -176,10 +176,10 @@ namespace DralaRa
             bm1.Dispose();
             bm2.Dispose();
             ShowGrid = Show;
-            List<byte> oP = new List<byte>(count);
+            List<byte> PreviewList = new List<byte>(count);
             for (x = 0; x < count; x++)
-                oP.Add(Pic_Preview[x]);
-            return oP;
+                PreviewList.Add(Pic_Preview[x]);
+            return PreviewList;
         }
 
         /// <summary>
@@ -244,10 +244,10 @@ namespace DralaRa
             bm1.Dispose();
             bm2.Dispose();
             ShowGrid = Show;
-            List<byte> oP = new List<byte>(count);
+            List<byte> PreviewList = new List<byte>(count);
             for (x = 0; x < count; x++)
-                oP.Add(Pic_Preview[x]);
-            return oP;
+                PreviewList.Add(Pic_Preview[x]);
+            return PreviewList;
         }
 
         /// <summary>
@@ -322,23 +322,23 @@ namespace DralaRa
                 }
             }
 
-            List<Header_AutoDate> CounterDate = new List<Header_AutoDate>();
-            List<Header_AutoTime> CounterTime = new List<Header_AutoTime>();
-            List<Header_Counter> CounterCounter = new List<Header_Counter>();
-            List<Header_VarDigit> CounterVariableDigit = new List<Header_VarDigit>();
-            List<Header_WorkShift> CounterWorkShift = new List<Header_WorkShift>();
+            List<Header_AutoDate> H_AutoDate = new List<Header_AutoDate>();
+            List<Header_AutoTime> H_AutoTime = new List<Header_AutoTime>();
+            List<Header_Counter> H_Counter = new List<Header_Counter>();
+            List<Header_VarDigit> H_VariableDigit = new List<Header_VarDigit>();
+            List<Header_WorkShift> H_WorkShift = new List<Header_WorkShift>();
             for (int i = 0; i < Map_Special.Count; i++)
             {
                 if (Map_Special[i].type == SA_ObjType.SA_OBJ_AutoDate)
-                    CounterDate.Add(new Header_AutoDate(Map_Special[i].cDateTime.Format, Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left, Map_Special[i].cDateTime.Date_Shamsi, Map_Special[i].cDateTime.ExpireDay));
+                    H_AutoDate.Add(new Header_AutoDate(Map_Special[i].cDateTime.Format, Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left, Map_Special[i].cDateTime.Date_Shamsi, Map_Special[i].cDateTime.ExpireDay));
                 if (Map_Special[i].type == SA_ObjType.SA_OBJ_AutoTime)
-                    CounterTime.Add(new Header_AutoTime(Map_Special[i].cDateTime.Format, Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left));
+                    H_AutoTime.Add(new Header_AutoTime(Map_Special[i].cDateTime.Format, Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left));
                 if (Map_Special[i].type == SA_ObjType.SA_OBJ_Counter)
-                    CounterCounter.Add(new Header_Counter(Map_Special[i].Counter, Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left));
+                    H_Counter.Add(new Header_Counter(Map_Special[i].Counter, Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left));
                 if (Map_Special[i].type == SA_ObjType.SA_OBJ_VarDigit)
-                    CounterVariableDigit.Add(new Header_VarDigit(Map_Special[i].VariableDigit, Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left));
+                    H_VariableDigit.Add(new Header_VarDigit(Map_Special[i].VariableDigit, Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left));
                 if (Map_Special[i].type == SA_ObjType.SA_OBJ_WorkShift)
-                    CounterWorkShift.Add(new Header_WorkShift(Map_Special[i], Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left));
+                    H_WorkShift.Add(new Header_WorkShift(Map_Special[i], Map_Special[i].FontInfo.FontData, Map_Special[i].rectangle.Left));
             }
 
             int WR_Idx = 0;
@@ -415,31 +415,31 @@ namespace DralaRa
             Map_Header[WR_Idx++] = (byte)(InfoPrint.PrintSpace_CN >> 24);
 
             // Each count is a single byte, so 256 or more objects of one type would wrap.
-            Map_Header[WR_Idx++] = (byte)CounterDate.Count;                             // Number of Dates
+            Map_Header[WR_Idx++] = (byte)H_AutoDate.Count;                             // Number of Dates
             Ptr[0] = WR_Idx;
             Map_Header[WR_Idx++] = 0;                                                   // Start of Dates
             Map_Header[WR_Idx++] = 0;
             Map_Header[WR_Idx++] = 0;
             Map_Header[WR_Idx++] = 0;
-            Map_Header[WR_Idx++] = (byte)CounterTime.Count;                             // Number of Times
+            Map_Header[WR_Idx++] = (byte)H_AutoTime.Count;                             // Number of Times
             Ptr[1] = WR_Idx;
             Map_Header[WR_Idx++] = 0;                                                   // Start of Times
             Map_Header[WR_Idx++] = 0;
             Map_Header[WR_Idx++] = 0;
             Map_Header[WR_Idx++] = 0;
-            Map_Header[WR_Idx++] = (byte)CounterCounter.Count;                          // Number of Counters
+            Map_Header[WR_Idx++] = (byte)H_Counter.Count;                          // Number of Counters
             Ptr[2] = WR_Idx;
             Map_Header[WR_Idx++] = 0;                                                   // Start of Counters
             Map_Header[WR_Idx++] = 0;
             Map_Header[WR_Idx++] = 0;
             Map_Header[WR_Idx++] = 0;
-            Map_Header[WR_Idx++] = (byte)CounterVariableDigit.Count;                    // Number of VariableDigit
+            Map_Header[WR_Idx++] = (byte)H_VariableDigit.Count;                    // Number of VariableDigit
             Ptr[3] = WR_Idx;
             Map_Header[WR_Idx++] = 0;                                                   // Start of VariableDigit
             Map_Header[WR_Idx++] = 0;
             Map_Header[WR_Idx++] = 0;
             Map_Header[WR_Idx++] = 0;
-            Map_Header[WR_Idx++] = (byte)CounterWorkShift.Count;                        // Number of WorkShift
+            Map_Header[WR_Idx++] = (byte)H_WorkShift.Count;                        // Number of WorkShift
             Ptr[4] = WR_Idx;
             Map_Header[WR_Idx++] = 0;                                                   // Start of WorkShift
             Map_Header[WR_Idx++] = 0;
@@ -463,21 +463,21 @@ namespace DralaRa
             // Date record, 18 bytes: font offset and font length (both patched later), expiry days
             // as 16 bits, a Shamsi flag byte, five format bytes and Start_X. Format needs at least
             // five entries.
-            for (int i = 0; i < CounterDate.Count; i++)
+            for (int i = 0; i < H_AutoDate.Count; i++)
             {
                 Ptr_Header[CNT_Idx++] = WR_Idx;
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Pointer To Font
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Length Day               
-                Map_Header[WR_Idx++] = (byte)CounterDate[i].ExpireDay;                                                      // Counter Day
-                Map_Header[WR_Idx++] = (byte)(CounterDate[i].ExpireDay >> 8);
+                Map_Header[WR_Idx++] = (byte)H_AutoDate[i].ExpireDay;                                                      // Counter Day
+                Map_Header[WR_Idx++] = (byte)(H_AutoDate[i].ExpireDay >> 8);
                 Map_Header[WR_Idx] = 0;
-                if (CounterDate[i].shamsi)
+                if (H_AutoDate[i].shamsi)
                     Map_Header[WR_Idx] = 1;
                 WR_Idx++;
                 for (int j = 0; j < 5; j++)
-                    Map_Header[WR_Idx++] = (byte)CounterDate[i].Format[j];
-                Map_Header[WR_Idx++] = (byte)CounterDate[i].Start_X;
-                Map_Header[WR_Idx++] = (byte)(CounterDate[i].Start_X >> 8);
+                    Map_Header[WR_Idx++] = (byte)H_AutoDate[i].Format[j];
+                Map_Header[WR_Idx++] = (byte)H_AutoDate[i].Start_X;
+                Map_Header[WR_Idx++] = (byte)(H_AutoDate[i].Start_X >> 8);
             }
 
             Map_Header[Ptr[1] + 0] = (byte)WR_Idx;
@@ -487,15 +487,15 @@ namespace DralaRa
 
             // Time record, 13 bytes: font offset and length, three format bytes and Start_X.
             // Format needs at least three entries.
-            for (int i = 0; i < CounterTime.Count; i++)
+            for (int i = 0; i < H_AutoTime.Count; i++)
             {
                 Ptr_Header[CNT_Idx++] = WR_Idx;
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Pointer To Font
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Length Time
                 for (int j = 0; j < 3; j++)
-                    Map_Header[WR_Idx++] = (byte)CounterTime[i].Format[j];
-                Map_Header[WR_Idx++] = (byte)CounterTime[i].Start_X;
-                Map_Header[WR_Idx++] = (byte)(CounterTime[i].Start_X >> 8);
+                    Map_Header[WR_Idx++] = (byte)H_AutoTime[i].Format[j];
+                Map_Header[WR_Idx++] = (byte)H_AutoTime[i].Start_X;
+                Map_Header[WR_Idx++] = (byte)(H_AutoTime[i].Start_X >> 8);
             }
 
             Map_Header[Ptr[2] + 0] = (byte)WR_Idx;
@@ -506,31 +506,31 @@ namespace DralaRa
             // Counter record, 28 bytes: font offset and length, then init, current and final
             // values as 32 bits each. Frequency and step take 16 bits each, followed by the
             // show-zero and up-count flags and Start_X.
-            for (int i = 0; i < CounterCounter.Count; i++)
+            for (int i = 0; i < H_Counter.Count; i++)
             {
                 Ptr_Header[CNT_Idx++] = WR_Idx;
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Pointer To Font
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Length Counter
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = (byte)(CounterCounter[i].InitValue >> (j * 8));
+                    Map_Header[WR_Idx++] = (byte)(H_Counter[i].InitValue >> (j * 8));
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = (byte)(CounterCounter[i].CurrentValue >> (j * 8));
+                    Map_Header[WR_Idx++] = (byte)(H_Counter[i].CurrentValue >> (j * 8));
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = (byte)(CounterCounter[i].FinalValue >> (j * 8));
+                    Map_Header[WR_Idx++] = (byte)(H_Counter[i].FinalValue >> (j * 8));
                 for (int j = 0; j < 2; j++)
-                    Map_Header[WR_Idx++] = (byte)(CounterCounter[i].Frequency >> (j * 8));
+                    Map_Header[WR_Idx++] = (byte)(H_Counter[i].Frequency >> (j * 8));
                 for (int j = 0; j < 2; j++)
-                    Map_Header[WR_Idx++] = (byte)(CounterCounter[i].CountingStep >> (j * 8));                
-                if (CounterCounter[i].ShowZero)
+                    Map_Header[WR_Idx++] = (byte)(H_Counter[i].CountingStep >> (j * 8));                
+                if (H_Counter[i].ShowZero)
                     Map_Header[WR_Idx++] = (byte)1;
                 else
                     Map_Header[WR_Idx++] = (byte)0;
-                if (CounterCounter[i].UpCnt)                    
+                if (H_Counter[i].UpCnt)                    
                     Map_Header[WR_Idx++] = (byte)1;
                 else
                     Map_Header[WR_Idx++] = (byte)0;
-                Map_Header[WR_Idx++] = (byte)CounterCounter[i].Start_X;
-                Map_Header[WR_Idx++] = (byte)(CounterCounter[i].Start_X >> 8);
+                Map_Header[WR_Idx++] = (byte)H_Counter[i].Start_X;
+                Map_Header[WR_Idx++] = (byte)(H_Counter[i].Start_X >> 8);
             }
 
             Map_Header[Ptr[3] + 0] = (byte)WR_Idx;
@@ -540,15 +540,15 @@ namespace DralaRa
 
             // Variable digit record, 14 bytes: font offset and length, the 32-bit VDigit and
             // Start_X.
-            for (int i = 0; i < CounterVariableDigit.Count; i++)
+            for (int i = 0; i < H_VariableDigit.Count; i++)
             {
                 Ptr_Header[CNT_Idx++] = WR_Idx;
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Pointer To Font
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Length VariableDigit
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = (byte)(CounterVariableDigit[i].VDigit >> (j * 8));
-                Map_Header[WR_Idx++] = (byte)CounterVariableDigit[i].Start_X;
-                Map_Header[WR_Idx++] = (byte)(CounterVariableDigit[i].Start_X >> 8);
+                    Map_Header[WR_Idx++] = (byte)(H_VariableDigit[i].VDigit >> (j * 8));
+                Map_Header[WR_Idx++] = (byte)H_VariableDigit[i].Start_X;
+                Map_Header[WR_Idx++] = (byte)(H_VariableDigit[i].Start_X >> 8);
 
             }
 
@@ -561,28 +561,28 @@ namespace DralaRa
 
             // Work-shift record, 30 bytes: font offset and length, then four entries each of start
             // hour, start minute, end hour, end minute and enable, then Start_X.
-            for (int i = 0; i < CounterWorkShift.Count; i++)
+            for (int i = 0; i < H_WorkShift.Count; i++)
             {
                 Ptr_Header[CNT_Idx++] = WR_Idx;
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Pointer To Font
                 Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0; Map_Header[WR_Idx++] = 0;   // Length WorkShift
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = CounterWorkShift[i].Start_Hour[j];
+                    Map_Header[WR_Idx++] = H_WorkShift[i].Start_Hour[j];
 
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = CounterWorkShift[i].Start_Minute[j];
+                    Map_Header[WR_Idx++] = H_WorkShift[i].Start_Minute[j];
 
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = CounterWorkShift[i].End_Hour[j];
+                    Map_Header[WR_Idx++] = H_WorkShift[i].End_Hour[j];
 
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = CounterWorkShift[i].End_Minute[j];
+                    Map_Header[WR_Idx++] = H_WorkShift[i].End_Minute[j];
 
                 for (int j = 0; j < 4; j++)
-                    Map_Header[WR_Idx++] = CounterWorkShift[i].Enable[j];
+                    Map_Header[WR_Idx++] = H_WorkShift[i].Enable[j];
 
-                Map_Header[WR_Idx++] = (byte)CounterWorkShift[i].Start_X;
-                Map_Header[WR_Idx++] = (byte)(CounterWorkShift[i].Start_X >> 8);
+                Map_Header[WR_Idx++] = (byte)H_WorkShift[i].Start_X;
+                Map_Header[WR_Idx++] = (byte)(H_WorkShift[i].Start_X >> 8);
             }
             // Fonts are appended after the last record in the same type order as the records. The
             // tables hold 100 entries, and Ptr_Header also holds 100, so a design with more than
@@ -593,49 +593,49 @@ namespace DralaRa
             int MaxFontSize = 0;
 
             // Install The Font Data On Sections For Special Objects
-            for (int i = 0; i < CounterDate.Count; i++)
+            for (int i = 0; i < H_AutoDate.Count; i++)
             {
                 Ptr_Font[PtrFont] = WR_Idx;
-                Fnt_Size[PtrFont] = CounterDate[i].FontData.Count;
+                Fnt_Size[PtrFont] = H_AutoDate[i].FontData.Count;
                 PtrFont++;
-                for (int j = 0; j < CounterDate[i].FontData.Count; j++)
-                    Map_Header[WR_Idx++] = CounterDate[i].FontData[j];
+                for (int j = 0; j < H_AutoDate[i].FontData.Count; j++)
+                    Map_Header[WR_Idx++] = H_AutoDate[i].FontData[j];
             }
 
-            for (int i = 0; i < CounterTime.Count; i++)
+            for (int i = 0; i < H_AutoTime.Count; i++)
             {
                 Ptr_Font[PtrFont] = WR_Idx;
-                Fnt_Size[PtrFont] = CounterTime[i].FontData.Count;
+                Fnt_Size[PtrFont] = H_AutoTime[i].FontData.Count;
                 PtrFont++;
-                for (int j = 0; j < CounterTime[i].FontData.Count; j++)
-                    Map_Header[WR_Idx++] = CounterTime[i].FontData[j];
+                for (int j = 0; j < H_AutoTime[i].FontData.Count; j++)
+                    Map_Header[WR_Idx++] = H_AutoTime[i].FontData[j];
             }
 
-            for (int i = 0; i < CounterCounter.Count; i++)
+            for (int i = 0; i < H_Counter.Count; i++)
             {
                 Ptr_Font[PtrFont] = WR_Idx;
-                Fnt_Size[PtrFont] = CounterCounter[i].FontData.Count;
+                Fnt_Size[PtrFont] = H_Counter[i].FontData.Count;
                 PtrFont++;
-                for (int j = 0; j < CounterCounter[i].FontData.Count; j++)
-                    Map_Header[WR_Idx++] = CounterCounter[i].FontData[j];
+                for (int j = 0; j < H_Counter[i].FontData.Count; j++)
+                    Map_Header[WR_Idx++] = H_Counter[i].FontData[j];
             }
             
-            for (int i = 0; i < CounterVariableDigit.Count; i++)
+            for (int i = 0; i < H_VariableDigit.Count; i++)
             {
                 Ptr_Font[PtrFont] = WR_Idx;
-                Fnt_Size[PtrFont] = CounterVariableDigit[i].FontData.Count;
+                Fnt_Size[PtrFont] = H_VariableDigit[i].FontData.Count;
                 PtrFont++;
-                for (int j = 0; j < CounterVariableDigit[i].FontData.Count; j++)
-                    Map_Header[WR_Idx++] = CounterVariableDigit[i].FontData[j];
+                for (int j = 0; j < H_VariableDigit[i].FontData.Count; j++)
+                    Map_Header[WR_Idx++] = H_VariableDigit[i].FontData[j];
             }
 
-            for (int i = 0; i < CounterWorkShift.Count; i++)
+            for (int i = 0; i < H_WorkShift.Count; i++)
             {
                 Ptr_Font[PtrFont] = WR_Idx;
-                Fnt_Size[PtrFont] = CounterWorkShift[i].FontData.Count;
+                Fnt_Size[PtrFont] = H_WorkShift[i].FontData.Count;
                 PtrFont++;
-                for (int j = 0; j < CounterWorkShift[i].FontData.Count; j++)
-                    Map_Header[WR_Idx++] = CounterWorkShift[i].FontData[j];
+                for (int j = 0; j < H_WorkShift[i].FontData.Count; j++)
+                    Map_Header[WR_Idx++] = H_WorkShift[i].FontData[j];
             }
 
             LastIndex = WR_Idx;
@@ -645,15 +645,15 @@ namespace DralaRa
             // font.
             for (int i = 0; i < PtrFont; i++)
             {
-                int Ptr11 = Ptr_Header[i];
-                Map_Header[Ptr11] = (byte)(Ptr_Font[i]);
-                Map_Header[Ptr11 + 1] = (byte)(Ptr_Font[i] >> 8);
-                Map_Header[Ptr11 + 2] = (byte)(Ptr_Font[i] >> 16);
-                Map_Header[Ptr11 + 3] = (byte)(Ptr_Font[i] >> 24);
-                Map_Header[Ptr11 + 4] = (byte)(Fnt_Size[i]);
-                Map_Header[Ptr11 + 5] = (byte)(Fnt_Size[i] >> 8);
-                Map_Header[Ptr11 + 6] = (byte)(Fnt_Size[i] >> 16);
-                Map_Header[Ptr11 + 7] = (byte)(Fnt_Size[i] >> 24);                
+                int RecordStart = Ptr_Header[i];
+                Map_Header[RecordStart] = (byte)(Ptr_Font[i]);
+                Map_Header[RecordStart + 1] = (byte)(Ptr_Font[i] >> 8);
+                Map_Header[RecordStart + 2] = (byte)(Ptr_Font[i] >> 16);
+                Map_Header[RecordStart + 3] = (byte)(Ptr_Font[i] >> 24);
+                Map_Header[RecordStart + 4] = (byte)(Fnt_Size[i]);
+                Map_Header[RecordStart + 5] = (byte)(Fnt_Size[i] >> 8);
+                Map_Header[RecordStart + 6] = (byte)(Fnt_Size[i] >> 16);
+                Map_Header[RecordStart + 7] = (byte)(Fnt_Size[i] >> 24);                
                 if (Fnt_Size[i] > MaxFontSize)
                     MaxFontSize = Fnt_Size[i];                
             }

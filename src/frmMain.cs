@@ -165,8 +165,8 @@ namespace DralaRa
             AllBtnToolStrip = new List<ToolStripItemCollection>();
 
             /////---------------------clsChangeLanguage,,,,,,,,,,
-            clsChangeLanguage A1 = new clsChangeLanguage(this);
-            A1.ChangeFormLanguage();
+            clsChangeLanguage cls_ChangeLanguage = new clsChangeLanguage(this);
+            cls_ChangeLanguage.ChangeFormLanguage();
             /////----------------------
             ToolStripSearch(toolStrip_FuncKeys);
             ToolStripSearch(toolStrip_MainKeys);
@@ -272,12 +272,12 @@ namespace DralaRa
         }
         void ShowProjectFileName()
         {
-            string Str1 = "";
+            string ChangedMark = "";
             // The save button is enabled only while FileChanged is set, so this must run again
             // after FileChanged changes to keep the button and the " *" mark in step.
             if (clsGlobalVar.FileChanged)
             {
-                Str1 = " *";
+                ChangedMark = " *";
                 btnXSaveMessage.Enabled = true;
             }
             else
@@ -288,11 +288,11 @@ namespace DralaRa
             // file name.
             if (ProjectFileName == null)
             {
-                this.Text = "NortaLix ..:::.." + Str1 ;
+                this.Text = "NortaLix ..:::.." + ChangedMark ;
             }
             else
             {
-                this.Text = "NortaLix ..:::..  "  + Lng.SearchText("  پیام شماره  ") + clsGlobalVar.MessageNumber.ToString()  + Str1 ;
+                this.Text = "NortaLix ..:::..  "  + Lng.SearchText("  پیام شماره  ") + clsGlobalVar.MessageNumber.ToString()  + ChangedMark ;
             }
             if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720)
             {
@@ -617,7 +617,7 @@ namespace DralaRa
         private void picDesigneFrame_MouseDown(object sender, MouseEventArgs e)
         {
             int i;
-            bool Break1 = false;
+            bool TopLayerClicked = false;
             DeselectAllObjects();
 
             InitTopLayer(cmbBoxAllItems.SelectedIndex);
@@ -636,13 +636,13 @@ namespace DralaRa
                     if (e.Button == System.Windows.Forms.MouseButtons.Left)
                     {
                         clsGlobalVar.SAObjects[i].MouseDownEvent(e);
-                        Break1 = true;
+                        TopLayerClicked = true;
                     }
                 }
             }
             // Only when no top-layer object took a left click are all objects tried, stopping at
             // the first whose MouseDownEvent returns true.
-            if (Break1 == false)
+            if (TopLayerClicked == false)
             {
                 for (i = 0; i < clsGlobalVar.SAObjects.Count; i++)
                 {

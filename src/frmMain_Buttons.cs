@@ -20,16 +20,16 @@ namespace DralaRa
             // ticks, outside this handler.
             try
             {
-                bool IsBasic;
+                bool MapCreated;
                 if((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720) || (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800))
                 {
-                    IsBasic = CreateMap_V2();
+                    MapCreated = CreateMap_V2();
                 }
                 else
                 {
-                    IsBasic = CreateMap_V3();
+                    MapCreated = CreateMap_V3();
                 }
-                if (IsBasic == false)
+                if (MapCreated == false)
                 {
                     for (int i = 0; i < clsGlobalVar.SAObjects.Count; i++)
                         clsGlobalVar.SAObjects[i].visible = true;
@@ -182,16 +182,16 @@ namespace DralaRa
         /// </summary>
         private bool SendToMemory(String drv, bool ask)
         {
-            bool IsBasic;
+            bool MapCreated;
             if((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720) || (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800))
             {
-                IsBasic = CreateMap_V2();
+                MapCreated = CreateMap_V2();
             }
             else
             {
-                IsBasic = CreateMap_V3();
+                MapCreated = CreateMap_V3();
             }
-            if (IsBasic == false)
+            if (MapCreated == false)
                 return false;
             if(clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720)
             {
@@ -441,10 +441,10 @@ namespace DralaRa
         /// </summary>
         private void chkBoxEnableWorkShiftIndex_CheckedChanged(object sender, EventArgs e)
         {
-            bool ss = chkBoxEnableWorkShiftIndex.Checked;
-            panel_WorkShift.Enabled = ss;
-            gPanel_Font.Enabled = ss;
-            gPanel_Digit_FA_EN.Enabled = ss;
+            bool ShiftEnabled = chkBoxEnableWorkShiftIndex.Checked;
+            panel_WorkShift.Enabled = ShiftEnabled;
+            gPanel_Font.Enabled = ShiftEnabled;
+            gPanel_Digit_FA_EN.Enabled = ShiftEnabled;
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace DralaRa
 {
     /// <summary>
-    /// Asks for the printer's 14-character system id and leaves it in TEMP; Cancel leaves it null.
+    /// Asks for the printer's 14-character system id and leaves it in SysID; Cancel leaves it null.
     /// </summary>
     public partial class frmSYS_ID : Form
     {
@@ -22,7 +22,7 @@ namespace DralaRa
                 MessageBox.Show(Lng.SearchText("شماره سریال وارد شده اشتباه است."));
                 return;
             }
-            clsGlobalVar.TEMP = txtSysID.Text;
+            clsGlobalVar.SysID = txtSysID.Text;
             this.Close();
         }
 

@@ -5,7 +5,7 @@ namespace DralaRa
 {
     /// <summary>
     /// Asks for the 15-digit ink serial number in three boxes of five digits and leaves them in
-    /// text1..text3; Cancel leaves them null.
+    /// InkSerial1..InkSerial3; Cancel leaves them null.
     /// </summary>
     public partial class frmSendViaSerial : Form
     {
@@ -37,9 +37,9 @@ namespace DralaRa
                 MessageBox.Show(Lng.SearchText("شماره سریال 15 رقم میباشد ، لطفا بطور صحیح وارد نمایید"));
                 return;
             }
-            clsGlobalVar.text1 = txtSerial1.Text;
-            clsGlobalVar.text2 = txtSerial2.Text;
-            clsGlobalVar.text3 = txtSerial3.Text;
+            clsGlobalVar.InkSerial1 = txtSerial1.Text;
+            clsGlobalVar.InkSerial2 = txtSerial2.Text;
+            clsGlobalVar.InkSerial3 = txtSerial3.Text;
             this.Close();
         }
 
