@@ -20,9 +20,6 @@ namespace DralaRa
         //------------------------------------------------------
         public Header_AutoDate(byte[] frm, List<byte> fnt, int sx,bool shms,int exp)
         {
-            Format = new byte[5];
-            // The array passed in replaces the one just created, so Format is whatever length the
-            // caller gives.
             Format = frm;
 
             FontData = fnt;

@@ -18,9 +18,6 @@ namespace DralaRa
         //------------------------------------------------------
         public Header_AutoTime(byte[] frm , List<byte> fnt, int sx)
         {
-            Format = new byte[3];
-            // The array passed in replaces the one just created, so its length comes from the
-            // caller.
             Format = frm;
 
             FontData = fnt;

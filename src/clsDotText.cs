@@ -48,7 +48,7 @@ namespace DralaRa
                 int n = 0;
                 
                 Bitmap btmp = new Bitmap(sz.Width, sz.Height);
-                byte[] rz = new byte[1100000];
+                byte[] rz = null;
 
                 if (Font_Size == 0) rz = global::DralaRa.Properties.Resources._1;
                 if (Font_Size == 1) rz = global::DralaRa.Properties.Resources._2;
@@ -82,7 +82,7 @@ namespace DralaRa
             }
             catch
             {
-                return (Bitmap)null;
+                return null;
             }
         }
 
@@ -106,7 +106,7 @@ namespace DralaRa
                 height = bp.Height;
 
 
-            Color clr = new Color();            
+            Color clr;            
 
 
             for (i = 0; (i < width) && (X == -2); i++)
@@ -192,7 +192,7 @@ namespace DralaRa
             pb.Size = new System.Drawing.Size(sz.Width * Math.Max(s.Length, 1), 200);
             pb.BackColor = Color.White;
 
-            Bitmap btmp = new Bitmap(pb.Width, sz.Height);
+            Bitmap btmp;
 
             for (i = 0; i < s.Length; i++)
             {

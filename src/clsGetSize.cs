@@ -37,7 +37,7 @@ namespace DralaRa
                     }
                     bmp = new Bitmap(clsGlobalVar.Bmp.Width, clsGlobalVar.Bmp.Height);
 
-                    Color c = new Color();
+                    Color c;
                     for (int x = 0; x < clsGlobalVar.Bmp.Width; x++)
                     {
                         for (int y = 0; y < clsGlobalVar.Bmp.Height; y++)
@@ -62,7 +62,7 @@ namespace DralaRa
                 {
                     bmp = new Bitmap(clsGlobalVar.Bmp.Width, clsGlobalVar.Bmp.Height);
 
-                    Color c = new Color();
+                    Color c;
                     for (int x = 0; x < clsGlobalVar.Bmp.Width; x++)
                     {
                         for (int y = 0; y < clsGlobalVar.Bmp.Height; y++)
@@ -120,7 +120,7 @@ namespace DralaRa
             int Length_left = -2, Length_right = -2;
             int Length_top = -2, Length_bottom = -2;
 
-            Color c = new Color();
+            Color c;
 
             //Length_left
             iLeft = 0;
@@ -220,7 +220,7 @@ namespace DralaRa
                 height = bp.Height;
             }
 
-            Color c = new Color();
+            Color c;
 
             //Length_left
             iLeft = 0;
@@ -306,8 +306,7 @@ namespace DralaRa
         /// </summary>
         public Bitmap GetBitmap()
         {            
-            Bitmap OneBit_map = null;
-            OneBit_map = GetBitmap_first();          
+            Bitmap OneBit_map = GetBitmap_first();          
             Totalbmp = new Bitmap(OneBit_map.Width, 200);
             Graphics g = Graphics.FromImage(Totalbmp);
             g.DrawImage(OneBit_map, 0, 0, new Rectangle(0, 0, OneBit_map.Width, OneBit_map.Height), GraphicsUnit.Pixel);
@@ -323,7 +322,7 @@ namespace DralaRa
             {
                 if (clsGlobalVar.SlantView)
                 {
-                    clsSkewImage si = new clsSkewImage((Bitmap)OneBit_map, clsGlobalVar.SlantAngle);
+                    clsSkewImage si = new clsSkewImage(OneBit_map, clsGlobalVar.SlantAngle);
                     OneBit_map = (Bitmap)si.RetImage();
                 }
 

@@ -31,8 +31,7 @@ namespace DralaRa
             End_Minute = 0;
 
             // Symbols run from 'A' upward, so idx 0..3 gives A..D.
-            byte b = (byte)(65 + idx);
-            Symbol = (char)b;
+            Symbol = (char)(65 + idx);
 
             // Only the first shift is enabled by default.
             if (idx == 0)

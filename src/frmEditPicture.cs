@@ -258,8 +258,7 @@ namespace DralaRa
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            DialogResult rslt = DialogResult.Cancel;
-            rslt = MessageBox.Show(this,Lng.SearchText("تغییرات داده شده ذخیره شود؟"),"",MessageBoxButtons.OKCancel);
+            DialogResult rslt = MessageBox.Show(this,Lng.SearchText("تغییرات داده شده ذخیره شود؟"),"",MessageBoxButtons.OKCancel);
             if(rslt == DialogResult.Cancel) return;
             
             SaveChanges();

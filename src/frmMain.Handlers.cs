@@ -366,7 +366,7 @@ namespace DralaRa
 					return;
 				}
 				clsGlobalVar.Interface_Type = INTERFACE_TYPE_SELECT.INTERFACE_SA800;
-				Settings.Default.InterfaceType = (byte) clsGlobalVar.Interface_Type;
+				Settings.Default.InterfaceType = (int)clsGlobalVar.Interface_Type;
 				Settings.Default.Save();
 				dont_ask_exit = true;
 				System.Windows.Forms.Application.Restart();
@@ -388,7 +388,7 @@ namespace DralaRa
 					return;
 				}
 				clsGlobalVar.Interface_Type = INTERFACE_TYPE_SELECT.INTERFACE_SA860;
-				Settings.Default.InterfaceType = (byte) clsGlobalVar.Interface_Type;
+				Settings.Default.InterfaceType = (int)clsGlobalVar.Interface_Type;
 				Settings.Default.Save();
 				dont_ask_exit = true;
 				System.Windows.Forms.Application.Restart();
@@ -410,7 +410,7 @@ namespace DralaRa
 					return;
 				}
 				clsGlobalVar.Interface_Type = INTERFACE_TYPE_SELECT.INTERFACE_SA710;
-				Settings.Default.InterfaceType = (byte) clsGlobalVar.Interface_Type;
+				Settings.Default.InterfaceType = (int)clsGlobalVar.Interface_Type;
 				Settings.Default.Save();
 				dont_ask_exit = true;
 				System.Windows.Forms.Application.Restart();
@@ -432,7 +432,7 @@ namespace DralaRa
 					return;
 				}
 				clsGlobalVar.Interface_Type = INTERFACE_TYPE_SELECT.INTERFACE_SA720;
-				Settings.Default.InterfaceType = (byte) clsGlobalVar.Interface_Type;
+				Settings.Default.InterfaceType = (int)clsGlobalVar.Interface_Type;
 				Settings.Default.Save();
 				dont_ask_exit = true;
 				System.Windows.Forms.Application.Restart();
@@ -454,7 +454,7 @@ namespace DralaRa
 					return;
 				}
 				clsGlobalVar.Interface_Type = INTERFACE_TYPE_SELECT.INTERFACE_SA805;
-				Settings.Default.InterfaceType = (byte) clsGlobalVar.Interface_Type;
+				Settings.Default.InterfaceType = (int)clsGlobalVar.Interface_Type;
 				Settings.Default.Save();
 				dont_ask_exit = true;
 				System.Windows.Forms.Application.Restart();
@@ -476,7 +476,7 @@ namespace DralaRa
 					return;
 				}
 				clsGlobalVar.Interface_Type = INTERFACE_TYPE_SELECT.INTERFACE_SA802;
-				Settings.Default.InterfaceType = (byte) clsGlobalVar.Interface_Type;
+				Settings.Default.InterfaceType = (int)clsGlobalVar.Interface_Type;
 				Settings.Default.Save();
 				dont_ask_exit = true;
 				System.Windows.Forms.Application.Restart();
@@ -494,7 +494,7 @@ namespace DralaRa
 		{
 			for(int i=0; i<clsGlobalVar.SAObjects.Count; i++)
 			{
-				clsSAObject t = (clsSAObject) clsGlobalVar.SAObjects[i];
+				clsSAObject t = clsGlobalVar.SAObjects[i];
 				if(t.type == SA_ObjType.SA_OBJ_StaticText) t.CreateText();
 				if(t.type == SA_ObjType.SA_OBJ_DotText) t.CreateDotSize();
 				if(t.type == SA_ObjType.SA_OBJ_Barcode) t.CreateBarcode();

@@ -99,23 +99,23 @@ namespace DralaRa
             int LastSizeIndex;
             int[] Start_Size_Index = new int[6];
             int[] Start_Item_Size = new int[100];
-            Map_Header[Size_Index++] = (byte)0x53;
-            Map_Header[Size_Index++] = (byte)0x41;
+            Map_Header[Size_Index++] = 0x53;
+            Map_Header[Size_Index++] = 0x41;
 
             if (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720)
-                Map_Header[Size_Index++] = (byte)0x37; //7
+                Map_Header[Size_Index++] = 0x37; //7
             else
-                Map_Header[Size_Index++] = (byte)0x38;//8
+                Map_Header[Size_Index++] = 0x38;//8
 
-            Map_Header[Size_Index++] = (byte)0x30;//0
-            Map_Header[Size_Index++] = (byte)0x30;//0
-            Map_Header[Size_Index++] = (byte)0x32;//2
-            Map_Header[Size_Index++] = (byte)0x30;//0
+            Map_Header[Size_Index++] = 0x30;//0
+            Map_Header[Size_Index++] = 0x30;//0
+            Map_Header[Size_Index++] = 0x32;//2
+            Map_Header[Size_Index++] = 0x30;//0
             LastSizeIndex = Size_Index;//saved in the end
-            Map_Header[Size_Index++] = (byte)0;
-            Map_Header[Size_Index++] = (byte)0;
-            Map_Header[Size_Index++] = (byte)0;
-            Map_Header[Size_Index++] = (byte)0;
+            Map_Header[Size_Index++] = 0;
+            Map_Header[Size_Index++] = 0;
+            Map_Header[Size_Index++] = 0;
+            Map_Header[Size_Index++] = 0;
             //__InfoPrint 25 Byte
 
             Map_Header[Size_Index++] = (byte)LastCol;
@@ -157,28 +157,28 @@ namespace DralaRa
 
             Map_Header[Size_Index++] = (byte)(H_AutoDate.Count);
             Start_Size_Index[1] = Size_Index;//2 bytes saved in the end
-            Map_Header[Size_Index++] = (byte)0;
-            Map_Header[Size_Index++] = (byte)0;
+            Map_Header[Size_Index++] = 0;
+            Map_Header[Size_Index++] = 0;
 
             Map_Header[Size_Index++] = (byte)(H_AutoTime.Count);
             Start_Size_Index[2] = Size_Index;//2 bytes saved in the end
-            Map_Header[Size_Index++] = (byte)0;
-            Map_Header[Size_Index++] = (byte)0;
+            Map_Header[Size_Index++] = 0;
+            Map_Header[Size_Index++] = 0;
 
             Map_Header[Size_Index++] = (byte)(H_Counter.Count);
             Start_Size_Index[3] = Size_Index;//2 bytes saved in the end
-            Map_Header[Size_Index++] = (byte)0;
-            Map_Header[Size_Index++] = (byte)0;
+            Map_Header[Size_Index++] = 0;
+            Map_Header[Size_Index++] = 0;
 
             Map_Header[Size_Index++] = (byte)(H_VariableDigit.Count);
             Start_Size_Index[4] = Size_Index;//2 bytes saved in the end
-            Map_Header[Size_Index++] = (byte)0;
-            Map_Header[Size_Index++] = (byte)0;
+            Map_Header[Size_Index++] = 0;
+            Map_Header[Size_Index++] = 0;
 
             Map_Header[Size_Index++] = (H_WorkShift != null) ? (byte)((H_WorkShift.WSEnable) ? 1 : 0) : (byte)0;
             Start_Size_Index[5] = Size_Index;//2 bytes saved in the end
-            Map_Header[Size_Index++] = (byte)0;
-            Map_Header[Size_Index++] = (byte)0;
+            Map_Header[Size_Index++] = 0;
+            Map_Header[Size_Index++] = 0;
 
             for (i = 0; i < 18; i++) Map_Header[Size_Index++] = 0;
             //Ink Disipation
@@ -191,16 +191,16 @@ namespace DralaRa
             for (i = 0; i < H_AutoDate.Count; i++)
             {
                 Start_Item_Size[size_cnt++] = Size_Index;
-                Map_Header[Size_Index++] = (byte)0;//FontData start
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;//FontData size
-                Map_Header[Size_Index++] = (byte)0;
+                Map_Header[Size_Index++] = 0;//FontData start
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;//FontData size
+                Map_Header[Size_Index++] = 0;
                 Map_Header[Size_Index++] = (byte)(H_AutoDate[i].ExpireDay);
                 Map_Header[Size_Index++] = (byte)(H_AutoDate[i].ExpireDay >> 8);
                 //Shamsi 
-                Map_Header[Size_Index] = (byte)0;
+                Map_Header[Size_Index] = 0;
                 if (H_AutoDate[i].shamsi) Map_Header[Size_Index] = 1;
                 Size_Index++;
                 for (j = 0; j < 5; j++)
@@ -214,12 +214,12 @@ namespace DralaRa
             for (i = 0; i < H_AutoTime.Count; i++)
             {
                 Start_Item_Size[size_cnt++] = Size_Index;
-                Map_Header[Size_Index++] = (byte)0;//FontData start
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;//FontData size
-                Map_Header[Size_Index++] = (byte)0;
+                Map_Header[Size_Index++] = 0;//FontData start
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;//FontData size
+                Map_Header[Size_Index++] = 0;
 
                 for (j = 0; j < 3; j++)
                 { Map_Header[Size_Index++] = (byte)(H_AutoTime[i].Format[j]); }
@@ -232,12 +232,12 @@ namespace DralaRa
             for (i = 0; i < H_Counter.Count; i++)
             {
                 Start_Item_Size[size_cnt++] = Size_Index;
-                Map_Header[Size_Index++] = (byte)0;//FontData start
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;//FontData size
-                Map_Header[Size_Index++] = (byte)0;
+                Map_Header[Size_Index++] = 0;//FontData start
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;//FontData size
+                Map_Header[Size_Index++] = 0;
 
                 for (j = 0; j < 4; j++)
                 { Map_Header[Size_Index++] = (byte)(H_Counter[i].InitValue >> (8 * j)); }
@@ -270,12 +270,12 @@ namespace DralaRa
             for (i = 0; i < H_VariableDigit.Count; i++)
             {
                 Start_Item_Size[size_cnt++] = Size_Index;
-                Map_Header[Size_Index++] = (byte)0;//FontData start
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;//FontData size
-                Map_Header[Size_Index++] = (byte)0;
+                Map_Header[Size_Index++] = 0;//FontData start
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;//FontData size
+                Map_Header[Size_Index++] = 0;
 
                 for (j = 0; j < 4; j++)
                 { Map_Header[Size_Index++] = (byte)(H_VariableDigit[i].VDigit >> (8 * j)); }
@@ -289,12 +289,12 @@ namespace DralaRa
                 Map_Header[Start_Size_Index[5]] = (byte)(Size_Index);
                 Map_Header[Start_Size_Index[5] + 1] = (byte)(Size_Index >> 8);
                 Start_Item_Size[size_cnt++] = Size_Index;
-                Map_Header[Size_Index++] = (byte)0;//FontData start
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;
-                Map_Header[Size_Index++] = (byte)0;//FontData size
-                Map_Header[Size_Index++] = (byte)0;
+                Map_Header[Size_Index++] = 0;//FontData start
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;
+                Map_Header[Size_Index++] = 0;//FontData size
+                Map_Header[Size_Index++] = 0;
                 for (i = 0; i < 4; i++)
                 { Map_Header[Size_Index++] = (byte)(H_WorkShift.Start_Hour[i]); }
                 for (i = 0; i < 4; i++)
@@ -746,7 +746,7 @@ namespace DralaRa
             clsGlobalVar.MessageNumber = msgnum;
             ProjectFileName = clsGlobalVar.GetFullMessageName(clsGlobalVar.MessageNumber);
 
-            clsSaveData S_Data = new clsSaveData();
+            clsSaveData S_Data;
             BinaryFormatter MyBinaryFormatter = new BinaryFormatter();
             using (FileStream MystreamReader = new FileStream(ProjectFileName, FileMode.Open))
                 S_Data = MyBinaryFormatter.Deserialize(MystreamReader) as clsSaveData;
@@ -770,7 +770,7 @@ namespace DralaRa
                 {
                     Bitmap B = obj.BMap;
                     int ii, j;
-                    Color TempColor = new Color();
+                    Color TempColor;
 
                     for (ii = 0; ii < B.Width; ii++)
                         for (j = 0; j < B.Height; j++)

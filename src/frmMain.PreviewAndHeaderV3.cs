@@ -356,7 +356,7 @@ namespace DralaRa
                 Map_Header[WR_Idx++] = (byte)'7';
             else
                 Map_Header[WR_Idx++] = (byte)'8';
-            Map_Header[WR_Idx++] = (byte)'0'; Map_Header[WR_Idx++] = (byte)'0'; Map_Header[WR_Idx++] = ((byte)'4');
+            Map_Header[WR_Idx++] = (byte)'0'; Map_Header[WR_Idx++] = (byte)'0'; Map_Header[WR_Idx++] = (byte)'4';
             Map_Header[WR_Idx++] = (byte)InfoPrint.Voltage;
 
             Ptr_Idx = WR_Idx;         
@@ -522,13 +522,13 @@ namespace DralaRa
                 for (int j = 0; j < 2; j++)
                     Map_Header[WR_Idx++] = (byte)(H_Counter[i].CountingStep >> (j * 8));                
                 if (H_Counter[i].ShowZero)
-                    Map_Header[WR_Idx++] = (byte)1;
+                    Map_Header[WR_Idx++] = 1;
                 else
-                    Map_Header[WR_Idx++] = (byte)0;
+                    Map_Header[WR_Idx++] = 0;
                 if (H_Counter[i].UpCnt)                    
-                    Map_Header[WR_Idx++] = (byte)1;
+                    Map_Header[WR_Idx++] = 1;
                 else
-                    Map_Header[WR_Idx++] = (byte)0;
+                    Map_Header[WR_Idx++] = 0;
                 Map_Header[WR_Idx++] = (byte)H_Counter[i].Start_X;
                 Map_Header[WR_Idx++] = (byte)(H_Counter[i].Start_X >> 8);
             }

@@ -371,14 +371,14 @@ namespace DralaRa
             if ((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA805) ||
                 (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA802))
             {
-                intInputPauseTime.Value = (decimal)InfoPrint.PauseTime;
+                intInputPauseTime.Value = InfoPrint.PauseTime;
                 // A pulse width outside 15..28 is reset to 18 and written back into InfoPrint, so
                 // loading can change the stored settings.
                 if ((InfoPrint.PulseWidth < 15) || (InfoPrint.PulseWidth > 28))
                 {
                     InfoPrint.PulseWidth = 18;
                 }
-                intInputPulseWidth.Value = (decimal)InfoPrint.PulseWidth;
+                intInputPulseWidth.Value = InfoPrint.PulseWidth;
                 txtVoltage.Text = InfoPrint.Voltage.ToString();
                 if (InfoPrint.Active_CH_A == true)
                 {
@@ -396,7 +396,7 @@ namespace DralaRa
             // The slant angle comes from application settings, not from InfoPrint, so it is shared
             // by every message.
             clsGlobalVar.SlantAngle = Properties.Settings.Default.SlantAngle;
-            intInputSlantAngle.Value = (decimal)clsGlobalVar.SlantAngle;
+            intInputSlantAngle.Value = clsGlobalVar.SlantAngle;
             // The spacing input follows the continuous-print box as it stands before this
             // message's value is loaded.
             intInputContinusSpace.Enabled = chkBoxContinusPrint.Checked;
@@ -511,7 +511,7 @@ namespace DralaRa
                 chkBoxPrintPreview.Checked = true;
                 // SlantAngle was just loaded by LoadInfoPrint, so the control gets the settings
                 // value.
-                intInputSlantAngle.Value = (decimal)clsGlobalVar.SlantAngle;
+                intInputSlantAngle.Value = clsGlobalVar.SlantAngle;
                 clsGlobalVar.SlantView = chkBoxPrintPreview.Checked;
             }
         }
@@ -631,7 +631,7 @@ namespace DralaRa
                 {
                     if (e.Button == System.Windows.Forms.MouseButtons.Right)
                     {
-                        contextMenuStrip_RightClick.Show((Control)picDesigneFrame, e.Location);
+                        contextMenuStrip_RightClick.Show(picDesigneFrame, e.Location);
                     }
                     if (e.Button == System.Windows.Forms.MouseButtons.Left)
                     {
@@ -654,7 +654,7 @@ namespace DralaRa
                             }
                             if (e.Button == System.Windows.Forms.MouseButtons.Right)
                             {
-                                contextMenuStrip_RightClick.Show((Control)picDesigneFrame, e.Location); 
+                                contextMenuStrip_RightClick.Show(picDesigneFrame, e.Location); 
                                 break;
                             }
                         
@@ -671,7 +671,7 @@ namespace DralaRa
                 contextMenuStrip_RightClick.Items[1].Enabled = false;
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
-                    contextMenuStrip_RightClick.Show((Control)picDesigneFrame, e.Location);
+                    contextMenuStrip_RightClick.Show(picDesigneFrame, e.Location);
                 }
                 HideAllEditItems();
             }

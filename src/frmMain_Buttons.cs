@@ -71,7 +71,7 @@ namespace DralaRa
             // The first stage's payload is the single byte 100, so its XOR checksum is also 100.
             XOR_Data = 0;
             SendBuffer = new byte[2];
-            SendBuffer[0] = (byte)100;
+            SendBuffer[0] = 100;
             for (int i = 0; i < 1; i++) XOR_Data ^= SendBuffer[i];
 
             if((clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA720) || (clsGlobalVar.Interface_Type == INTERFACE_TYPE_SELECT.INTERFACE_SA800))
@@ -79,8 +79,8 @@ namespace DralaRa
                 // Header: command, payload length 1 as a 16-bit little-endian value, then the XOR
                 // checksum.
                 SendHdrData[0] = (byte)cmd;
-                SendHdrData[1] = (byte)1;
-                SendHdrData[2] = (byte)0;
+                SendHdrData[1] = 1;
+                SendHdrData[2] = 0;
                 SendHdrData[3] = XOR_Data;
                 if (!CheckPort()) return;
                 ComPort.Write(SendHdrData, 0, 4);
@@ -103,7 +103,7 @@ namespace DralaRa
                 for (int i = 0; i < f_size; i++) XOR_Data ^= SendBuffer[i];
 
                 // Message numbers above 99 are sent as 99.
-                if (clsGlobalVar.MessageNumber > 99) SendHdrData[0] = (byte)99;
+                if (clsGlobalVar.MessageNumber > 99) SendHdrData[0] = 99;
                 else SendHdrData[0] = (byte)clsGlobalVar.MessageNumber;
 
                 // Size is little-endian in two bytes: 20000 bytes is 0x4E20, sent as 0x20, 0x4E.
@@ -132,11 +132,11 @@ namespace DralaRa
                 // the XOR checksum.
                 SendHdrData_Cnt = 0;
                 SendHdrData[SendHdrData_Cnt++] = (byte)cmd;
-                SendHdrData[SendHdrData_Cnt++] = (byte)1;
-                SendHdrData[SendHdrData_Cnt++] = (byte)0;
-                SendHdrData[SendHdrData_Cnt++] = (byte)0;
-                SendHdrData[SendHdrData_Cnt++] = (byte)0;
-                SendHdrData[SendHdrData_Cnt++] = (byte)XOR_Data;
+                SendHdrData[SendHdrData_Cnt++] = 1;
+                SendHdrData[SendHdrData_Cnt++] = 0;
+                SendHdrData[SendHdrData_Cnt++] = 0;
+                SendHdrData[SendHdrData_Cnt++] = 0;
+                SendHdrData[SendHdrData_Cnt++] = XOR_Data;
 
                 if (!CheckPort()) return;
                 ComPort.Write(SendHdrData, 0, SendHdrData_Cnt);
@@ -151,7 +151,7 @@ namespace DralaRa
                 for (int i = 0; i < f_size; i++) XOR_Data ^= SendBuffer[i];
                 SendHdrData_Cnt = 0;
                 if (clsGlobalVar.MessageNumber > 99)
-                    SendHdrData[SendHdrData_Cnt++] = (byte)99;
+                    SendHdrData[SendHdrData_Cnt++] = 99;
                 else
                     SendHdrData[SendHdrData_Cnt++] = (byte)clsGlobalVar.MessageNumber;
                 // Size is sent as 32-bit little-endian with the top byte always 0. 70000 bytes
@@ -159,7 +159,7 @@ namespace DralaRa
                 SendHdrData[SendHdrData_Cnt++] = (byte)f_size;
                 SendHdrData[SendHdrData_Cnt++] = (byte)(f_size >> 8);
                 SendHdrData[SendHdrData_Cnt++] = (byte)(f_size >> 16);
-                SendHdrData[SendHdrData_Cnt++] = (byte)(0);
+                SendHdrData[SendHdrData_Cnt++] = 0;
                 SendHdrData[SendHdrData_Cnt++] = XOR_Data;
                 // A file smaller than one packet gives SendPacketNum 0 and is sent as a single
                 // remainder write.
@@ -428,7 +428,6 @@ namespace DralaRa
         /// </summary>
         private void intInputWorkShiftIndex_ValueChanged(object sender, EventArgs e)
         {
-            int value = (int)intInputWorkShiftIndex.Value;
             for (int i = 0; i < clsGlobalVar.SAObjects.Count; i++)
             {
                 if (clsGlobalVar.SAObjects[i].type == SA_ObjType.SA_OBJ_WorkShift)
