@@ -290,7 +290,7 @@ namespace DralaRa
 		{
 			copy_obj = clsGlobalVar.CurrentObject.Clone();
 			this.btnXPasteItem.Enabled = true;
-			this.contextMenuStrip_RightClick.Items[2].Enabled = true;
+			this.ToolStripMenuItem_Paste.Enabled = true;
 		}
 		private void btnXPasteItem_Click(object sender, EventArgs e)
 		{
@@ -302,7 +302,7 @@ namespace DralaRa
 			LoadSelectedObject_Info();
 			copy_obj = null;
 			this.btnXPasteItem.Enabled = false;
-			this.contextMenuStrip_RightClick.Items[2].Enabled = false;
+			this.ToolStripMenuItem_Paste.Enabled = false;
 		}
 		
 		private void SaveAsFunction()
@@ -337,13 +337,13 @@ namespace DralaRa
 		private void btnChangeLanguage_Click(object sender, System.EventArgs e)
 		{
 			if(cmbBoxLanguages.SelectedIndex == 0 && clsGlobalVar.System_Language != SA_Language.SA_PERSIAN)
-			{	Settings.Default.Language = 1; Settings.Default.Save(); SaveFunction(); dont_ask_exit = true; System.Windows.Forms.Application.Restart(); }
+			{	Settings.Default.Language = (int)SA_Language.SA_PERSIAN; Settings.Default.Save(); SaveFunction(); dont_ask_exit = true; System.Windows.Forms.Application.Restart(); }
 			if(cmbBoxLanguages.SelectedIndex == 1 && clsGlobalVar.System_Language != SA_Language.SA_ENGLISH)
-			{	Settings.Default.Language = 2; Settings.Default.Save(); SaveFunction(); dont_ask_exit = true; System.Windows.Forms.Application.Restart(); }
+			{	Settings.Default.Language = (int)SA_Language.SA_ENGLISH; Settings.Default.Save(); SaveFunction(); dont_ask_exit = true; System.Windows.Forms.Application.Restart(); }
 			if(cmbBoxLanguages.SelectedIndex == 2 && clsGlobalVar.System_Language != SA_Language.SA_DEUTSCH)
-			{	Settings.Default.Language = 3; Settings.Default.Save(); SaveFunction(); dont_ask_exit = true; System.Windows.Forms.Application.Restart(); }
+			{	Settings.Default.Language = (int)SA_Language.SA_DEUTSCH; Settings.Default.Save(); SaveFunction(); dont_ask_exit = true; System.Windows.Forms.Application.Restart(); }
 			if(cmbBoxLanguages.SelectedIndex == 3 && clsGlobalVar.System_Language != SA_Language.SA_TURKISH)
-			{	Settings.Default.Language = 4; Settings.Default.Save(); SaveFunction(); dont_ask_exit = true; System.Windows.Forms.Application.Restart(); }
+			{	Settings.Default.Language = (int)SA_Language.SA_TURKISH; Settings.Default.Save(); SaveFunction(); dont_ask_exit = true; System.Windows.Forms.Application.Restart(); }
 		}
 		private void btnChangeSystem_Click(object sender, EventArgs e)
 		{

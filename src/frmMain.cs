@@ -128,9 +128,9 @@ namespace DralaRa
             ////-----------------------------------------
             int LangNum = Properties.Settings.Default.Language;
             // A language outside 1..4 falls back to 2 for this run.
-            if ((LangNum < 1) || (LangNum > 4))
+            if ((LangNum < (int)SA_Language.SA_PERSIAN) || (LangNum > (int)SA_Language.SA_TURKISH))
             {
-                LangNum = 2;
+                LangNum = (int)SA_Language.SA_ENGLISH;
                 Properties.Settings.Default.Save();
             }
             ChangeProgramLanguage((SA_Language)LangNum);
@@ -143,9 +143,7 @@ namespace DralaRa
                 Directory.CreateDirectory("Messages");
 
             }
-            // Context menu items are addressed by index, so reordering them in the designer
-            // changes which item starts disabled.
-            contextMenuStrip_RightClick.Items[2].Enabled = false;
+            ToolStripMenuItem_Paste.Enabled = false;
             panelDesigneTotal.Left = 10;
             panelDesigneTotal.Width = this.Width - 40;
             panelDesigneTotal.Height = (panelDesigne.Bottom) + 50;
@@ -621,7 +619,7 @@ namespace DralaRa
             DeselectAllObjects();
 
             InitTopLayer(cmbBoxAllItems.SelectedIndex);
-            contextMenuStrip_RightClick.Items[0].Enabled = true;
+            ToolStripMenuItem_Delete.Enabled = true;
             // The first pass gives top-layer objects priority and does not break, so every
             // top-layer object under the point gets the left-button down event.
             for (i = 0; i < clsGlobalVar.SAObjects.Count; i++)
@@ -663,12 +661,12 @@ namespace DralaRa
             }
             RefreshDesigne();
 
-            // CurrentObject is read after the handlers above, so context items 0 and 1 stay
-            // enabled only while an object is current.
+            // CurrentObject is read after the handlers above, so Delete and Copy stay enabled
+            // only while an object is current.
             if (clsGlobalVar.CurrentObject == null)
             {
-                contextMenuStrip_RightClick.Items[0].Enabled = false;
-                contextMenuStrip_RightClick.Items[1].Enabled = false;
+                ToolStripMenuItem_Delete.Enabled = false;
+                ToolStripMenuItem_Copy.Enabled = false;
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
                     contextMenuStrip_RightClick.Show(picDesigneFrame, e.Location);
@@ -678,7 +676,7 @@ namespace DralaRa
             else
             {
                 LoadSelectedObject_Info();
-                contextMenuStrip_RightClick.Items[1].Enabled = true;
+                ToolStripMenuItem_Copy.Enabled = true;
             }
         }
 
