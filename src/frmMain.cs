@@ -194,8 +194,8 @@ namespace DralaRa
                 pic_Ruler_cm.Visible = true;
                 pic_Ruler_inch.Visible = false;
 
-                // The ruler sits 45 px left of and 10 px above the design panel; line 206 uses the
-                // same offsets.
+                // The ruler sits 45 px left of and 10 px above the design panel; the inch ruler
+                // below uses the same offsets.
                 pic_Ruler_cm.Location = new System.Drawing.Point(panelDesigne.Left - 45, panelDesigne.Top - 10);
             }
             else
