@@ -677,7 +677,7 @@ namespace DralaRa
 			List<string> MemoryCards = new List<string>();
 			for(byte i=0; i<20; i++)
 			{
-				char ch = ((char)('C' + (char)i));
+				char ch = (char)('C' + i);
 				DriveInfo obj = new DriveInfo(ch.ToString());
 				if(obj.DriveType == DriveType.Removable) MemoryCards.Add(ch.ToString());
 			}
